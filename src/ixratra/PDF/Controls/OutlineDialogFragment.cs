@@ -117,6 +117,21 @@ namespace ixratra.PDF.Controls {
 
         [global::Android.Runtime.Register ("com/pdftron/pdf/controls/OutlineDialogFragment$BookmarkListAdapter", DoNotGenerateAcw=true)]
         public class BookmarkListAdapter : global::Android.Widget.ArrayAdapter {
+            internal static new IntPtr java_class_handle;
+            internal static new IntPtr class_ref {
+                get {
+                    return JNIEnv.FindClass ("com/pdftron/pdf/controls/OutlineDialogFragment$BookmarkListAdapter", ref java_class_handle);
+                }
+            }
+
+            protected override IntPtr ThresholdClass {
+                get { return class_ref; }
+            }
+
+            protected override global::System.Type ThresholdType {
+                get { return typeof (BookmarkListAdapter); }
+            }
+
             /// <summary>
             /// This wraps an existing Java adapter instance, and `transfer` decides who releases
             /// the reference.

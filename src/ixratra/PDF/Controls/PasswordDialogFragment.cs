@@ -215,6 +215,59 @@ namespace ixratra.PDF.Controls
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMessage", "(I)V"), __args);
 		}
 
+		global::System.WeakReference weak_implementor_SetListener;
+
+		public event global::System.EventHandler<global::ixratra.PDF.Controls.PasswordDialogFragment.PasswordDialogDismissEventArgs> PasswordDialogDismiss {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListener, global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIPasswordDialogFragmentListenerImplementor,
+						SetListener,
+						__h => __h.OnPasswordDialogDismissHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListener, global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnPasswordDialogDismissHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::ixratra.PDF.Controls.PasswordDialogFragment.PasswordDialogNegativeClickEventArgs> PasswordDialogNegativeClick {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListener, global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIPasswordDialogFragmentListenerImplementor,
+						SetListener,
+						__h => __h.OnPasswordDialogNegativeClickHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListener, global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnPasswordDialogNegativeClickHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::ixratra.PDF.Controls.PasswordDialogFragment.PasswordDialogPositiveClickEventArgs> PasswordDialogPositiveClick {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListener, global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIPasswordDialogFragmentListenerImplementor,
+						SetListener,
+						__h => __h.OnPasswordDialogPositiveClickHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListener, global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::ixratra.PDF.Controls.PasswordDialogFragment.IPasswordDialogFragmentListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnPasswordDialogPositiveClickHandler -= value);
+			}
+		}
+
 		/// <summary>
 		/// The fragment itself is the sender, so event handlers receive this
 		/// PasswordDialogFragment.
