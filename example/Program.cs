@@ -1,0 +1,8 @@
+// The app's part: starts the stand-in Android host and uses the binding library's classes, printing what comes back.
+static class Program {
+	static void Main ()
+	{
+		Android.Runtime.JavaVm.Start ();
+		ItemTouchExample.Run ();
+	}
+}
