@@ -589,7 +589,7 @@ namespace Android.Runtime {
 			int colon = connector.IndexOf (':');
 			if (colon >= 0) {
 				method = connector.Substring (0, colon);
-				declaring = Type.GetType (connector.Substring (colon + 1), true);
+				declaring = Type.GetType (connector.Substring (colon + 1).Replace ('/', '+'), true);
 			}
 			var getter = declaring.GetMethod (method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 				?? throw new MissingMethodException (declaring.FullName, method);
@@ -668,7 +668,8 @@ namespace Android.Runtime {
 		{
 			if (requested.IsInterface) {
 				var reg = requested.GetCustomAttribute<RegisterAttribute> (false);
-				var invoker = reg?.Connector == null ? null : requested.Assembly.GetType (reg.Connector) ?? Type.GetType (reg.Connector);
+				var name = reg?.Connector?.Replace ('/', '+');
+				var invoker = string.IsNullOrEmpty (name) ? null : requested.Assembly.GetType (name) ?? Type.GetType (name);
 				return invoker ?? throw new InvalidCastException ("No invoker for " + requested.FullName);
 			}
 			var mapped = TypeManager.GetJavaToManagedType (javaClass.Name);
