@@ -45,5 +45,14 @@ namespace android.view {
 		}
 
 		public android.content.Context getContext () => mContext;
+
+		public object mTag;
+
+		public object getTag () => mTag;
+
+		public void setTag (object tag)
+		{
+			mTag = tag;
+		}
 	}
 }
