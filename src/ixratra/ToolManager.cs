@@ -111,6 +111,51 @@ namespace ixratra {
 	
 				}
 	
+				[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager$Tool", "", "ixratra.PDF.Tools.ToolManager/IToolInvoker")]
+				public interface ITool : global::Android.Runtime.IJavaObject {
+					[global::Android.Runtime.Register ("onReleaseEdgeEffects", "()V", "GetOnReleaseEdgeEffectsHandler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					void OnReleaseEdgeEffects ();
+	
+					[global::Android.Runtime.Register ("onRenderingFinished", "()V", "GetOnRenderingFinishedHandler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					void OnRenderingFinished ();
+	
+					[global::Android.Runtime.Register ("onScale", "(FF)Z", "GetOnScale_FFHandler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					bool OnScale (float p0, float p1);
+	
+					[global::Android.Runtime.Register ("onScaleBegin", "(FF)Z", "GetOnScaleBegin_FFHandler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					bool OnScaleBegin (float p0, float p1);
+	
+					[global::Android.Runtime.Register ("onScaleEnd", "(FF)Z", "GetOnScaleEnd_FFHandler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					bool OnScaleEnd (float p0, float p1);
+	
+					[global::Android.Runtime.Register ("onScrollChanged", "(IIII)V", "GetOnScrollChanged_IIIIHandler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					void OnScrollChanged (int p0, int p1, int p2, int p3);
+	
+					[global::Android.Runtime.Register ("onSetDoc", "()V", "GetOnSetDocHandler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					void OnSetDoc ();
+	
+					[global::Android.Runtime.Register ("onShowPress", "(Landroid/view/MotionEvent;)Z", "GetOnShowPress_Landroid_view_MotionEvent_Handler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					bool OnShowPress (global::Android.Views.MotionEvent p0);
+	
+					[global::Android.Runtime.Register ("onSingleTapConfirmed", "(Landroid/view/MotionEvent;)Z", "GetOnSingleTapConfirmed_Landroid_view_MotionEvent_Handler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					bool OnSingleTapConfirmed (global::Android.Views.MotionEvent p0);
+	
+					[global::Android.Runtime.Register ("onSingleTapUp", "(Landroid/view/MotionEvent;)Z", "GetOnSingleTapUp_Landroid_view_MotionEvent_Handler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					bool OnSingleTapUp (global::Android.Views.MotionEvent p0);
+	
+					[global::Android.Runtime.Register ("onUp", "(Landroid/view/MotionEvent;I)Z", "GetOnUp_Landroid_view_MotionEvent_IHandler:ixratra.PDF.Tools.ToolManager/IToolInvoker, Tools")]
+					bool OnUp (global::Android.Views.MotionEvent p0, int p1);
+	
+				}
+	
+				[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager$ToolChangedListener", "", "ixratra.PDF.Tools.ToolManager/IToolChangedListenerInvoker")]
+				public interface IToolChangedListener : global::Android.Runtime.IJavaObject {
+					[global::Android.Runtime.Register ("toolChanged", "(Lcom/pdftron/pdf/tools/ToolManager$Tool;Lcom/pdftron/pdf/tools/ToolManager$Tool;)V", "GetToolChanged_Lcom_pdftron_pdf_tools_ToolManager_Tool_Lcom_pdftron_pdf_tools_ToolManager_Tool_Handler:ixratra.PDF.Tools.ToolManager/IToolChangedListenerInvoker, Tools")]
+					void ToolChanged (global::ixratra.PDF.Tools.ToolManager.ITool p0, global::ixratra.PDF.Tools.ToolManager.ITool p1);
+	
+				}
+	
+				[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager$Tool", DoNotGenerateAcw=true)]
 				internal partial class IToolInvoker : global::Java.Lang.Object, global::ixratra.PDF.Tools.ToolManager.ITool {
 					/// <summary>
 					/// The class reference is looked up once per type, when the type is first
@@ -118,6 +163,44 @@ namespace ixratra {
 					/// than any single call.
 					/// </summary>
 					static IntPtr java_class_ref = JNIEnv.FindClass ("com/pdftron/pdf/tools/ToolManager$Tool");
+	
+					IntPtr class_ref;
+	
+					protected override IntPtr ThresholdClass {
+						get { return class_ref; }
+					}
+	
+					protected override global::System.Type ThresholdType {
+						get { return typeof (IToolInvoker); }
+					}
+	
+					public static new global::ixratra.PDF.Tools.ToolManager.ITool GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+					{
+						return global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.ITool> (handle, transfer);
+					}
+	
+					static IntPtr Validate (IntPtr handle)
+					{
+						if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+							throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+									JNIEnv.GetClassNameFromInstance (handle), "com.pdftron.pdf.tools.ToolManager.Tool"));
+						return handle;
+					}
+	
+					protected override void Dispose (bool disposing)
+					{
+						if (this.class_ref != IntPtr.Zero)
+							JNIEnv.DeleteGlobalRef (this.class_ref);
+						this.class_ref = IntPtr.Zero;
+						base.Dispose (disposing);
+					}
+	
+					public IToolInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+					{
+						IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+						this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+						JNIEnv.DeleteLocalRef (local_ref);
+					}
 	
 #pragma warning disable 0169
 					/// <summary>

@@ -5,7 +5,6 @@ namespace ixratra.PDF.Tools {
 	/// <summary>
 	/// Tool manager is responsible for creating tools and setting/removing them from the tool stack.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager", DoNotGenerateAcw=true)]
 	public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IToolManager {
 	
 		static global::System.Delegate cb_setBuiltInPanModeToolbarEnable_Z;

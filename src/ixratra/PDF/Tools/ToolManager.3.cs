@@ -49,15 +49,6 @@ namespace ixratra.PDF.Tools {
 		}
 
 		/// <summary>
-		/// Called only when the first toolbar event handler is attached. Later handlers reuse the
-		/// same implementor through weak_implementor_SetAnnotationToolbarListener.
-		/// </summary>
-		global::ixratra.PDF.Tools.ToolManager.IAnnotationToolbarListenerImplementor __CreateIAnnotationToolbarListenerImplementor ()
-		{
-			return new global::ixratra.PDF.Tools.ToolManager.IAnnotationToolbarListenerImplementor (this);
-		}
-
-		/// <summary>
 		/// AnnotationSelected and AnnotationUnselected share the basic annotation listener. The
 		/// Java listener is set once and cleared only when neither event has a handler.
 		/// </summary>

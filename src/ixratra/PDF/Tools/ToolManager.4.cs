@@ -730,6 +730,498 @@ namespace ixratra.PDF.Tools {
 			__args [0] = new JValue (p0);
 			return JNIEnv.CallBooleanMethod (  Handle, id_onLongPress_Landroid_view_MotionEvent_, __args);
 		}
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/pdftron/pdf/tools/ToolManager$PreToolManagerListener");
+
+#pragma warning disable 0169
+		static Delegate GetOnScaleBegin_FFHandler ()
+		{
+			if (cb_onScaleBegin_FF == null)
+				cb_onScaleBegin_FF = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float, float, bool>) n_OnScaleBegin_FF);
+			return cb_onScaleBegin_FF;
+		}
+
+		static bool n_OnScaleBegin_FF (IntPtr jnienv, IntPtr native__this, float p0, float p1)
+		{
+			global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.OnScaleBegin (p0, p1);
+		}
+
+		static Delegate GetOnScrollChanged_IIIIHandler ()
+		{
+			if (cb_onScrollChanged_IIII == null)
+				cb_onScrollChanged_IIII = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int, int, int>) n_OnScrollChanged_IIII);
+			return cb_onScrollChanged_IIII;
+		}
+
+		static void n_OnScrollChanged_IIII (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2, int p3)
+		{
+			global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnScrollChanged (p0, p1, p2, p3);
+		}
+
+		static Delegate GetOnSingleTapConfirmed_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onSingleTapConfirmed_Landroid_view_MotionEvent_ == null)
+				cb_onSingleTapConfirmed_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_OnSingleTapConfirmed_Landroid_view_MotionEvent_);
+			return cb_onSingleTapConfirmed_Landroid_view_MotionEvent_;
+		}
+
+		static bool n_OnSingleTapConfirmed_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.OnSingleTapConfirmed (p0);
+		}
+
+		static Delegate GetOnUp_Landroid_view_MotionEvent_IHandler ()
+		{
+			if (cb_onUp_Landroid_view_MotionEvent_I == null)
+				cb_onUp_Landroid_view_MotionEvent_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, bool>) n_OnUp_Landroid_view_MotionEvent_I);
+			return cb_onUp_Landroid_view_MotionEvent_I;
+		}
+
+		static bool n_OnUp_Landroid_view_MotionEvent_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.OnUp (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe bool OnMove (global::Android.Views.MotionEvent p0, global::Android.Views.MotionEvent p1, float p2, float p3)
+		{
+			if (id_onMove_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF == IntPtr.Zero)
+				id_onMove_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF = JNIEnv.GetMethodID (class_ref, "onMove", "(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			return JNIEnv.CallBooleanMethod (  Handle, id_onMove_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF, __args);
+		}
+
+		public unsafe bool OnScaleBegin (float p0, float p1)
+		{
+			if (id_onScaleBegin_FF == IntPtr.Zero)
+				id_onScaleBegin_FF = JNIEnv.GetMethodID (class_ref, "onScaleBegin", "(FF)Z");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			return JNIEnv.CallBooleanMethod (  Handle, id_onScaleBegin_FF, __args);
+		}
+
+		public unsafe void OnScrollChanged (int p0, int p1, int p2, int p3)
+		{
+			if (id_onScrollChanged_IIII == IntPtr.Zero)
+				id_onScrollChanged_IIII = JNIEnv.GetMethodID (class_ref, "onScrollChanged", "(IIII)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallVoidMethod (  Handle, id_onScrollChanged_IIII, __args);
+		}
+
+		public unsafe bool OnSingleTapConfirmed (global::Android.Views.MotionEvent p0)
+		{
+			if (id_onSingleTapConfirmed_Landroid_view_MotionEvent_ == IntPtr.Zero)
+				id_onSingleTapConfirmed_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID (class_ref, "onSingleTapConfirmed", "(Landroid/view/MotionEvent;)Z");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			return JNIEnv.CallBooleanMethod (  Handle, id_onSingleTapConfirmed_Landroid_view_MotionEvent_, __args);
+		}
+
+		public unsafe bool OnUp (global::Android.Views.MotionEvent p0, int p1)
+		{
+			if (id_onUp_Landroid_view_MotionEvent_I == IntPtr.Zero)
+				id_onUp_Landroid_view_MotionEvent_I = JNIEnv.GetMethodID (class_ref, "onUp", "(Landroid/view/MotionEvent;I)Z");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			return JNIEnv.CallBooleanMethod (  Handle, id_onUp_Landroid_view_MotionEvent_I, __args);
+		}
+	}
+
+	public class LongPressEventArgs : global::System.EventArgs {
+
+		public LongPressEventArgs (bool handled, global::Android.Views.MotionEvent p0)
+		{
+			this.handled = handled;
+			this.p0 = p0;
+		}
+
+		bool handled;
+		public bool Handled {
+			get { return handled; }
+			set { handled = value; }
+		}
+
+		global::Android.Views.MotionEvent p0;
+		public global::Android.Views.MotionEvent P0 {
+			get { return p0; }
+		}
+	}
+
+	public class MoveEventArgs : global::System.EventArgs {
+
+		public MoveEventArgs (bool handled, global::Android.Views.MotionEvent p0, global::Android.Views.MotionEvent p1, float p2, float p3)
+		{
+			this.handled = handled;
+			this.p0 = p0;
+			this.p1 = p1;
+			this.p2 = p2;
+			this.p3 = p3;
+		}
+
+		bool handled;
+		public bool Handled {
+			get { return handled; }
+			set { handled = value; }
+		}
+
+		global::Android.Views.MotionEvent p0;
+		public global::Android.Views.MotionEvent P0 {
+			get { return p0; }
+		}
+
+		global::Android.Views.MotionEvent p1;
+		public global::Android.Views.MotionEvent P1 {
+			get { return p1; }
+		}
+
+		float p2;
+		public float P2 {
+			get { return p2; }
+		}
+
+		float p3;
+		public float P3 {
+			get { return p3; }
+		}
+	}
+
+	public class ScaleBeginEventArgs : global::System.EventArgs {
+
+		public ScaleBeginEventArgs (bool handled, float p0, float p1)
+		{
+			this.handled = handled;
+			this.p0 = p0;
+			this.p1 = p1;
+		}
+
+		bool handled;
+		public bool Handled {
+			get { return handled; }
+			set { handled = value; }
+		}
+
+		float p0;
+		public float P0 {
+			get { return p0; }
+		}
+
+		float p1;
+		public float P1 {
+			get { return p1; }
+		}
+	}
+
+	public class ScrollChangedEventArgs : global::System.EventArgs {
+
+		public ScrollChangedEventArgs (int p0, int p1, int p2, int p3)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+			this.p2 = p2;
+			this.p3 = p3;
+		}
+
+		int p0;
+		public int P0 {
+			get { return p0; }
+		}
+
+		int p1;
+		public int P1 {
+			get { return p1; }
+		}
+
+		int p2;
+		public int P2 {
+			get { return p2; }
+		}
+
+		int p3;
+		public int P3 {
+			get { return p3; }
+		}
+	}
+
+	public class SingleTapConfirmedEventArgs : global::System.EventArgs {
+
+		public SingleTapConfirmedEventArgs (bool handled, global::Android.Views.MotionEvent p0)
+		{
+			this.handled = handled;
+			this.p0 = p0;
+		}
+
+		bool handled;
+		public bool Handled {
+			get { return handled; }
+			set { handled = value; }
+		}
+
+		global::Android.Views.MotionEvent p0;
+		public global::Android.Views.MotionEvent P0 {
+			get { return p0; }
+		}
+	}
+
+	public class UpEventArgs : global::System.EventArgs {
+
+		public UpEventArgs (bool handled, global::Android.Views.MotionEvent p0, int p1)
+		{
+			this.handled = handled;
+			this.p0 = p0;
+			this.p1 = p1;
+		}
+
+		bool handled;
+		public bool Handled {
+			get { return handled; }
+			set { handled = value; }
+		}
+
+		global::Android.Views.MotionEvent p0;
+		public global::Android.Views.MotionEvent P0 {
+			get { return p0; }
+		}
+
+		int p1;
+		public int P1 {
+			get { return p1; }
+		}
+	}
+
+	[global::Android.Runtime.Register ("mono/com/pdftron/pdf/tools/ToolManager_PreToolManagerListenerImplementor")]
+	internal sealed class IPreToolManagerListenerImplementor : global::Java.Lang.Object, global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener {
+
+		object sender;
+
+		public IPreToolManagerListenerImplementor (object sender) : 
+				base (
+					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/pdftron/pdf/tools/ToolManager_PreToolManagerListenerImplementor", "()V"),
+					JniHandleOwnership.TransferLocalRef)
+		{
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			this.sender = sender;
+		}
+
+		public EventHandler<global::ixratra.PDF.Tools.ToolManager.LongPressEventArgs> OnLongPressHandler;
+
+		public bool OnLongPress (global::Android.Views.MotionEvent p0)
+		{
+			EventHandler<global::ixratra.PDF.Tools.ToolManager.LongPressEventArgs> __h = OnLongPressHandler;
+			if (__h == null)
+				return false;
+			var __e = new global::ixratra.PDF.Tools.ToolManager.LongPressEventArgs (true, p0);
+			__h (sender, __e);
+			return __e.Handled;
+		}
+
+		public EventHandler<global::ixratra.PDF.Tools.ToolManager.MoveEventArgs> OnMoveHandler;
+
+		public bool OnMove (global::Android.Views.MotionEvent p0, global::Android.Views.MotionEvent p1, float p2, float p3)
+		{
+			EventHandler<global::ixratra.PDF.Tools.ToolManager.MoveEventArgs> __h = OnMoveHandler;
+			if (__h == null)
+				return false;
+			var __e = new global::ixratra.PDF.Tools.ToolManager.MoveEventArgs (true, p0, p1, p2, p3);
+			__h (sender, __e);
+			return __e.Handled;
+		}
+
+		public EventHandler<global::ixratra.PDF.Tools.ToolManager.ScaleBeginEventArgs> OnScaleBeginHandler;
+
+		public bool OnScaleBegin (float p0, float p1)
+		{
+			EventHandler<global::ixratra.PDF.Tools.ToolManager.ScaleBeginEventArgs> __h = OnScaleBeginHandler;
+			if (__h == null)
+				return false;
+			var __e = new global::ixratra.PDF.Tools.ToolManager.ScaleBeginEventArgs (true, p0, p1);
+			__h (sender, __e);
+			return __e.Handled;
+		}
+
+		public EventHandler<global::ixratra.PDF.Tools.ToolManager.ScrollChangedEventArgs> OnScrollChangedHandler;
+
+		public void OnScrollChanged (int p0, int p1, int p2, int p3)
+		{
+			EventHandler<global::ixratra.PDF.Tools.ToolManager.ScrollChangedEventArgs> __h = OnScrollChangedHandler;
+			if (__h != null)
+				__h (sender, new global::ixratra.PDF.Tools.ToolManager.ScrollChangedEventArgs (p0, p1, p2, p3));
+		}
+
+		public EventHandler<global::ixratra.PDF.Tools.ToolManager.SingleTapConfirmedEventArgs> OnSingleTapConfirmedHandler;
+
+		public bool OnSingleTapConfirmed (global::Android.Views.MotionEvent p0)
+		{
+			EventHandler<global::ixratra.PDF.Tools.ToolManager.SingleTapConfirmedEventArgs> __h = OnSingleTapConfirmedHandler;
+			if (__h == null)
+				return false;
+			var __e = new global::ixratra.PDF.Tools.ToolManager.SingleTapConfirmedEventArgs (true, p0);
+			__h (sender, __e);
+			return __e.Handled;
+		}
+
+		public EventHandler<global::ixratra.PDF.Tools.ToolManager.UpEventArgs> OnUpHandler;
+
+		public bool OnUp (global::Android.Views.MotionEvent p0, int p1)
+		{
+			EventHandler<global::ixratra.PDF.Tools.ToolManager.UpEventArgs> __h = OnUpHandler;
+			if (__h == null)
+				return false;
+			var __e = new global::ixratra.PDF.Tools.ToolManager.UpEventArgs (true, p0, p1);
+			__h (sender, __e);
+			return __e.Handled;
+		}
+
+		internal static bool __IsEmpty (global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListenerImplementor value)
+		{
+			return value.OnLongPressHandler == null && value.OnMoveHandler == null && value.OnScaleBeginHandler == null && value.OnScrollChangedHandler == null && value.OnSingleTapConfirmedHandler == null && value.OnUpHandler == null;
+		}
+	}
+
+	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager$QuickMenuListener", DoNotGenerateAcw=true)]
+	internal class IQuickMenuListenerInvoker : global::Java.Lang.Object, global::ixratra.PDF.Tools.ToolManager.IQuickMenuListener {
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/pdftron/pdf/tools/ToolManager$QuickMenuListener");
+		IntPtr class_ref;
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IQuickMenuListenerInvoker); }
+		}
+
+		public static global::ixratra.PDF.Tools.ToolManager.IQuickMenuListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IQuickMenuListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.pdftron.pdf.tools.ToolManager.QuickMenuListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IQuickMenuListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onQuickMenuClicked_ILjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnQuickMenuClicked_ILjava_lang_String_Handler ()
+		{
+			if (cb_onQuickMenuClicked_ILjava_lang_String_ == null)
+				cb_onQuickMenuClicked_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr, bool>) n_OnQuickMenuClicked_ILjava_lang_String_);
+			return cb_onQuickMenuClicked_ILjava_lang_String_;
+		}
+
+		static bool n_OnQuickMenuClicked_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+		{
+			global::ixratra.PDF.Tools.ToolManager.IQuickMenuListener __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IQuickMenuListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			return __this.OnQuickMenuClicked (p0, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onQuickMenuClicked_ILjava_lang_String_;
+		public unsafe bool OnQuickMenuClicked (int p0, string p1)
+		{
+			if (id_onQuickMenuClicked_ILjava_lang_String_ == IntPtr.Zero)
+				id_onQuickMenuClicked_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onQuickMenuClicked", "(ILjava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			bool __ret = JNIEnv.CallBooleanMethod (  Handle, id_onQuickMenuClicked_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+			return __ret;
+		}
+	}
+
+	public class QuickMenuEventArgs : global::System.EventArgs {
+
+		public QuickMenuEventArgs (bool handled, int p0, string p1)
+		{
+			this.handled = handled;
+			this.p0 = p0;
+			this.p1 = p1;
+		}
+
+		bool handled;
+		public bool Handled {
+			get { return handled; }
+			set { handled = value; }
+		}
+
+		int p0;
+		public int P0 {
+			get { return p0; }
+		}
+
+		string p1;
+		public string P1 {
+			get { return p1; }
+		}
+	}
+
+	[global::Android.Runtime.Register ("mono/com/pdftron/pdf/tools/ToolManager_QuickMenuListenerImplementor")]
+	internal sealed class IQuickMenuListenerImplementor : global::Java.Lang.Object, global::ixratra.PDF.Tools.ToolManager.IQuickMenuListener {
+
+		object sender;
+
+		public IQuickMenuListenerImplementor (object sender) : 
+				base (
+					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/pdftron/pdf/tools/ToolManager_QuickMenuListenerImplementor", "()V"),
+					JniHandleOwnership.TransferLocalRef)
+		{
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			this.sender = sender;
+		}
+
+		public EventHandler<global::ixratra.PDF.Tools.ToolManager.QuickMenuEventArgs> Handler;
+
+		public bool OnQuickMenuClicked (int p0, string p1)
+		{
+			EventHandler<global::ixratra.PDF.Tools.ToolManager.QuickMenuEventArgs> __h = Handler;
+			if (__h == null)
+				return false;
+			var __e = new global::ixratra.PDF.Tools.ToolManager.QuickMenuEventArgs (true, p0, p1);
+			__h (sender, __e);
+			return __e.Handled;
+		}
+
+		internal static bool __IsEmpty (global::ixratra.PDF.Tools.ToolManager.IQuickMenuListenerImplementor value)
+		{
+			return value.Handler == null;
+		}
 	}
 	}
 }
