@@ -4,14 +4,7 @@ using Java.Lang;
 
 using Android.Runtime;
 using Android.Content;
-using Android.Graphics;
-using Android.Graphics.Pdf;
-using Android.Util;
 using Android.Views;
-using Android.Views.InputMethods;
-using Android.Webkit;
-using Android.Widget;
-using Java.IO;
 
 namespace ixratra.PDF
 {

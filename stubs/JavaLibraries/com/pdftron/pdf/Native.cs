@@ -1,0 +1,32 @@
+// Stand-in for the core PDF library's native layer, which both its .NET API (pdftron.PDF) and its Java classes
+// (com/pdftron/pdf) wrap: in-memory documents of pages with annotations, each object named by a pointer.
+using System;
+using System.Collections.Generic;
+
+namespace pdftron.PDF {
+	internal static class Native {
+		static readonly List<object> objects = new List<object> { null };
+
+		/// <summary>Gives a native object its pointer.</summary>
+		public static IntPtr Add (object nativeObject)
+		{
+			objects.Add (nativeObject);
+			return new IntPtr (objects.Count - 1);
+		}
+
+		/// <summary>The native object behind a pointer.</summary>
+		public static T Get<T> (long pointer) where T : class
+		{
+			return (T) objects [(int) pointer];
+		}
+	}
+
+	/// <summary>A document: its pages, each a list of annotations.</summary>
+	internal sealed class NativeDoc {
+		public readonly List<List<NativeAnnot>> Pages = new List<List<NativeAnnot>> ();
+	}
+
+	internal sealed class NativeAnnot {
+		public string Contents;
+	}
+}
