@@ -13,8 +13,6 @@ namespace pdftron.PDF {
 			this.pointer = pointer;
 		}
 
-		public string GetContents () => Native.Get<NativeAnnot> (pointer.ToInt64 ()).Contents;
-
 		/// <summary>Gives up the native pointer to the caller; this object no longer refers to it.</summary>
 		public IntPtr Release ()
 		{
