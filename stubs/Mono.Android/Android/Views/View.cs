@@ -1,4 +1,5 @@
-// Stand-in for Android's android.view.View: the managed binding and its Java-side stand-in, made with a context.
+// Stand-in for Android's android.view.View: the managed binding and its Java-side stand-in, made with a context;
+// laying it out keeps its bounds and calls its onLayout.
 using System;
 using Android.Runtime;
 
@@ -38,6 +39,7 @@ namespace android.view {
 	[JavaClass ("android/view/View")]
 	public class View : JavaObject {
 		public android.content.Context mContext;
+		public int mLeft, mTop, mRight, mBottom;
 
 		public View (android.content.Context context)
 		{
@@ -45,5 +47,19 @@ namespace android.view {
 		}
 
 		public android.content.Context getContext () => mContext;
+
+		public void layout (int l, int t, int r, int b)
+		{
+			bool changed = l != mLeft || t != mTop || r != mRight || b != mBottom;
+			mLeft = l;
+			mTop = t;
+			mRight = r;
+			mBottom = b;
+			JavaVm.Call (this, "onLayout", "(ZIIII)V", changed, l, t, r, b);
+		}
+
+		public virtual void onLayout (bool changed, int left, int top, int right, int bottom)
+		{
+		}
 	}
 }
