@@ -5,5 +5,6 @@ static class Program {
 		Android.Runtime.JavaVm.Start ();
 		ItemTouchExample.Run ();
 		AnnotationPropertyExample.Run ();
+		ThumbnailsAndPickersExample.Run ();
 	}
 }

@@ -61,5 +61,14 @@ namespace android.view {
 		public virtual void onLayout (bool changed, int left, int top, int right, int bottom)
 		{
 		}
+
+		public object mTag;
+
+		public object getTag () => mTag;
+
+		public void setTag (object tag)
+		{
+			mTag = tag;
+		}
 	}
 }
