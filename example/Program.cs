@@ -5,5 +5,7 @@ static class Program {
 		Android.Runtime.JavaVm.Start ();
 		ItemTouchExample.Run ();
 		ToolManagerExample.Run ();
+		AnnotationPropertyExample.Run ();
+		ThumbnailsAndPickersExample.Run ();
 	}
 }
