@@ -14,6 +14,7 @@ namespace Android.Runtime {
 			switch (value) {
 			case null: return null;
 			case IJavaObject j: return JavaVm.Object (j.Handle);
+			case IJavaMap m: return m.Map;
 			case string s: return s;
 			case int i: return new java.lang.Integer (i);
 			case bool b: return new java.lang.Boolean (b);
@@ -84,23 +85,80 @@ namespace Android.Runtime {
 		}
 	}
 
-	public class JavaDictionary<K, V> : Dictionary<K, V> {
+	/// <summary>
+	/// A .NET view of a Java java/util/HashMap, as on Android: <c>new JavaDictionary&lt;K, V&gt; ()</c> makes a Java map,
+	/// FromJniHandle wraps the map it is given, and ToLocalJniHandle hands Java a JavaDictionary's own map (another
+	/// dictionary is copied into a new one), so what either side puts into the map, the other sees.
+	/// </summary>
+	public class JavaDictionary<K, V> : IDictionary<K, V>, IJavaMap {
+		readonly java.util.HashMap map;
+
+		public JavaDictionary () : this (new java.util.HashMap ()) { }
+
+		JavaDictionary (java.util.HashMap map)
+		{
+			this.map = map;
+		}
+
+		java.util.HashMap IJavaMap.Map => map;
+
 		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			if (!(JavaVm.Object (handle) is java.util.HashMap map))
-				return null;
-			var result = new JavaDictionary<K, V> ();
-			foreach (var e in map.Items)
-				result [(K) JavaConvert.FromJava (e.Key, typeof (K))] = (V) JavaConvert.FromJava (e.Value, typeof (V));
-			return result;
+			return JavaVm.Object (handle) is java.util.HashMap map ? new JavaDictionary<K, V> (map) : null;
 		}
 
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary)
 		{
 			if (dictionary == null)
 				return IntPtr.Zero;
-			return JavaVm.Handle (new java.util.HashMap (dictionary.Select (e => new KeyValuePair<object, object> (JavaConvert.ToJava (e.Key), JavaConvert.ToJava (e.Value)))));
+			if (!(dictionary is JavaDictionary<K, V> java)) {
+				java = new JavaDictionary<K, V> ();
+				foreach (var e in dictionary)
+					java.Add (e);
+			}
+			return JavaVm.Handle (java.map);
 		}
+
+		IEnumerable<KeyValuePair<K, V>> Pairs => map.Items.Select (e => new KeyValuePair<K, V> ((K) JavaConvert.FromJava (e.Key, typeof (K)), (V) JavaConvert.FromJava (e.Value, typeof (V))));
+
+		public V this [K key] {
+			get => TryGetValue (key, out var value) ? value : throw new KeyNotFoundException (key?.ToString ());
+			set => map.put (JavaConvert.ToJava (key), JavaConvert.ToJava (value));
+		}
+
+		public ICollection<K> Keys => Pairs.Select (e => e.Key).ToList ();
+		public ICollection<V> Values => Pairs.Select (e => e.Value).ToList ();
+		public int Count => map.size ();
+		public bool IsReadOnly => false;
+
+		public void Add (K key, V value)
+		{
+			if (ContainsKey (key))
+				throw new ArgumentException ("An item with the same key has already been added: " + key);
+			this [key] = value;
+		}
+
+		public void Add (KeyValuePair<K, V> item) => Add (item.Key, item.Value);
+		public void Clear () => map.Items.Clear ();
+		public bool Contains (KeyValuePair<K, V> item) => TryGetValue (item.Key, out var value) && Equals (value, item.Value);
+		public bool ContainsKey (K key) => map.containsKey (JavaConvert.ToJava (key));
+		public void CopyTo (KeyValuePair<K, V>[] array, int index) => Pairs.ToList ().CopyTo (array, index);
+		public bool Remove (K key) => map.Items.Remove (JavaConvert.ToJava (key));
+		public bool Remove (KeyValuePair<K, V> item) => Contains (item) && Remove (item.Key);
+		public IEnumerator<KeyValuePair<K, V>> GetEnumerator () => Pairs.GetEnumerator ();
+		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
+
+		public bool TryGetValue (K key, out V value)
+		{
+			bool found = map.Items.TryGetValue (JavaConvert.ToJava (key), out var javaValue);
+			value = found ? (V) JavaConvert.FromJava (javaValue, typeof (V)) : default;
+			return found;
+		}
+	}
+
+	/// <summary>A .NET collection that is a view of a Java map.</summary>
+	interface IJavaMap {
+		java.util.HashMap Map { get; }
 	}
 
 	public class JavaList<T> : List<T> {

@@ -7,6 +7,12 @@ using Android.Runtime;
 namespace pdftron.PDF {
 	public class PDFDoc {
 		readonly NativeDoc doc = new NativeDoc ();
+		internal readonly IntPtr Pointer;
+
+		public PDFDoc ()
+		{
+			Pointer = Native.Add (doc);
+		}
 
 		public int GetPageCount () => doc.Pages.Count;
 
@@ -23,6 +29,20 @@ namespace pdftron.PDF {
 			doc.Pages [pageNumber - 1].Add (annot);
 			return new Annot (Native.Add (annot));
 		}
+
+		/// <summary>Adds an outline entry that leads to a page (numbered from 1).</summary>
+		public void AddBookmark (string title, int pageNumber)
+		{
+			doc.Bookmarks.Add (new NativeBookmark { Title = title, Page = pageNumber });
+		}
+
+		/// <summary>Makes the document open only with this password (null: with none).</summary>
+		public void SetUserPassword (string password)
+		{
+			doc.Password = password;
+		}
+
+		public void Save (string path) => doc.Save (path);
 	}
 }
 
@@ -36,11 +56,42 @@ namespace ixratra.PDF {
 		protected override Type ThresholdType => typeof (PDFDoc);
 
 		protected PDFDoc (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		static IntPtr id_getPageCount;
+		public int PageCount {
+			[Register ("getPageCount", "()I", "")]
+			get {
+				if (id_getPageCount == IntPtr.Zero)
+					id_getPageCount = JNIEnv.GetMethodID (class_ref, "getPageCount", "()I");
+				return JNIEnv.CallIntMethod (Handle, id_getPageCount);
+			}
+		}
 	}
 }
 
 namespace com.pdftron.pdf {
 	[JavaClass ("com/pdftron/pdf/PDFDoc")]
 	public class PDFDoc : JavaObject {
+		public long mImpl;
+
+		internal PDFDoc (long impl)
+		{
+			mImpl = impl;
+		}
+
+		/// <summary>Opens a document file; a file that cannot be read throws an IOException.</summary>
+		public PDFDoc (string filepath)
+		{
+			mImpl = global::pdftron.PDF.Native.Add (global::pdftron.PDF.NativeDoc.Load (filepath)).ToInt64 ();
+		}
+
+		public int getPageCount () => global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeDoc> (mImpl).Pages.Count;
+
+		/// <summary>Opens the document's security with a password: true when it is the document's (or it has none).</summary>
+		public bool initStdSecurityHandler (string password)
+		{
+			var doc = global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeDoc> (mImpl);
+			return doc.Password == null || doc.Password == password;
+		}
 	}
 }

@@ -16,6 +16,14 @@ namespace pdftron.PDF {
 
 		/// <summary>The bound Java control of this same control.</summary>
 		public ixratra.PDF.PDFViewCtrl GetHandleInternal () => handle;
+
+		/// <summary>Shows a document: the Java control's getDoc gives the same native document.</summary>
+		public void SetDoc (PDFDoc doc)
+		{
+			JavaVm.Peer<com.pdftron.pdf.PDFViewCtrl> (handle).mDoc = new com.pdftron.pdf.PDFDoc (doc.Pointer.ToInt64 ());
+		}
+
+		public int GetCurrentPage () => JavaVm.Peer<com.pdftron.pdf.PDFViewCtrl> (handle).getCurrentPage ();
 	}
 }
 
@@ -72,8 +80,28 @@ namespace com.pdftron.pdf {
 	[JavaClass ("com/pdftron/pdf/PDFViewCtrl")]
 	public class PDFViewCtrl : android.view.ViewGroup {
 		public ToolManager mToolManager;
+		public PDFDoc mDoc;
+		public int mCurrentPage = 1;
+		public double mZoom = 1.0;
 
 		public PDFViewCtrl (android.content.Context context) : base (context) { }
+
+		public PDFDoc getDoc () => mDoc;
+		public int getCurrentPage () => mCurrentPage;
+		public bool setCurrentPage (int pageNumber)
+		{
+			mCurrentPage = pageNumber;
+			return true;
+		}
+
+		/// <summary>Shows a document from its first page.</summary>
+		public void setDoc (PDFDoc doc)
+		{
+			mDoc = doc;
+			mCurrentPage = 1;
+		}
+
+		public double getZoom () => mZoom;
 
 		public void setToolManager (ToolManager toolManager)
 		{
