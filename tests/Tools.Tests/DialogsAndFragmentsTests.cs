@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using ixratra.PDF.Controls;
+using Xunit;
+using Fragment = Android.Support.V4.App.Fragment;
+using JavaOutline = com.pdftron.pdf.controls.OutlineDialogFragment;
+using JavaPassword = com.pdftron.pdf.controls.PasswordDialogFragment;
+using JavaPrintSummary = com.pdftron.pdf.controls.PrintAnnotationsSummaryDialogFragment;
+using JavaCropSelection = com.pdftron.pdf.controls.UserCropSelectionDialogFragment;
+
+namespace Tools.Tests {
+	/// <summary>An app's fragment that opens the print summary dialog and hears its result.</summary>
+	class PrintHost : Fragment {
+		public readonly List<string> Results = new List<string> ();
+
+		public override void OnActivityResult (int requestCode, int resultCode, Android.Content.Intent data)
+		{
+			bool Box (string extra) => data.GetBooleanExtra (extra, false);
+			Results.Add ($"{requestCode} {resultCode}: document {Box (PrintAnnotationsSummaryDialogFragment.ExtraPrintDocumentChecked)}, annotations {Box (PrintAnnotationsSummaryDialogFragment.ExtraPrintAnnotationsChecked)}, summary {Box (PrintAnnotationsSummaryDialogFragment.ExtraPrintSummaryChecked)}");
+		}
+	}
+
+	/// <summary>An app's fragment that shows the crop selection dialog and is its listener.</summary>
+	class CropHost : Fragment, UserCropSelectionDialogFragment.IUserCropSelectionDialogFragmentListener {
+		public readonly List<string> Heard = new List<string> ();
+
+		public void OnUserCropMethodSelected (int mode) => Heard.Add ("mode " + mode);
+
+		public void OnUserCropSelectionDialogFragmentDismiss () => Heard.Add ("dismissed");
+	}
+
+	public class DialogsAndFragmentsTests {
+		static pdftron.PDF.PDFViewCtrl ControlWithOutline ()
+		{
+			var doc = new pdftron.PDF.PDFDoc ();
+			for (int i = 0; i < 4; i++)
+				doc.AddPage ();
+			doc.AddBookmark ("Introduction", 1);
+			doc.AddBookmark ("Results", 3);
+			var ctrl = new pdftron.PDF.PDFViewCtrl (Android.App.Application.Context);
+			ctrl.SetDoc (doc);
+			return ctrl;
+		}
+
+		[Fact]
+		public void OutlineListsTheBookmarksAndPickingOneMovesTheControl ()
+		{
+			var ctrl = ControlWithOutline ();
+			var outline = OutlineDialogFragment.NewInstance (ctrl.GetHandleInternal ());
+			var user = JavaVm.Peer<JavaOutline> (outline);
+			var rows = new List<string> ();
+			for (int i = 0; i < user.mBookmarkListAdapter.getCount (); i++)
+				rows.Add (JavaVm.Managed<OutlineDialogFragment.BookmarkListAdapter.ViewHolder> (user.mBookmarkListAdapter.getView (i, null, null).getTag ()).BookmarkText.Text);
+
+			user.userPickBookmark (1);
+
+			Assert.Equal (new [] { "Introduction", "Results" }, rows);
+			Assert.Equal (3, ctrl.GetCurrentPage ());
+		}
+
+		[Fact]
+		public void OutlineAliasSetsItsControlThroughTheJavaImplementation ()
+		{
+			var ctrl = ControlWithOutline ();
+			var outline = new pdftron.PDF.Controls.OutlineDialogFragment ();
+
+			Assert.Same (outline, outline.SetPDFViewCtrl (ctrl.GetHandleInternal ()));
+			JavaVm.Peer<JavaOutline> (outline).userPickBookmark (1);
+			Assert.Equal (3, ctrl.GetCurrentPage ());
+		}
+
+		[Fact]
+		public void PasswordEventsCarryWhatTheDialogWasMadeWith ()
+		{
+			var heard = new List<string> ();
+			var file = new Java.IO.File ("/docs/locked.pdf");
+			var ok = PasswordDialogFragment.NewInstance (1, file, "/docs", "tab-1");
+			ok.PasswordDialogPositiveClick += (s, e) => heard.Add ($"ok {e.P0} {e.P1.Path} {e.P2} [{e.P3}] {e.P4}");
+			ok.PasswordDialogDismiss += (s, e) => heard.Add ($"dismissed, password entered: {e.P0}");
+			var cancel = PasswordDialogFragment.NewInstance (2, file, "/docs", "tab-2", "Locked");
+			cancel.PasswordDialogNegativeClick += (s, e) => heard.Add ($"cancel {e.P0} {e.P1.Path} {e.P2}");
+			cancel.PasswordDialogDismiss += (s, e) => heard.Add ($"dismissed, password entered: {e.P0}");
+
+			JavaVm.Peer<JavaPassword> (ok).userTapOk ("");
+			JavaVm.Peer<JavaPassword> (cancel).userTapCancel ();
+
+			Assert.Equal (new [] {
+				"ok 1 /docs/locked.pdf /docs [] tab-1", "dismissed, password entered: True",
+				"cancel 2 /docs/locked.pdf /docs", "dismissed, password entered: False",
+			}, heard);
+		}
+
+		[Fact]
+		public void PasswordListenerIsClearedWithTheLastHandler ()
+		{
+			var dialog = PasswordDialogFragment.NewInstance (0, new Java.IO.File ("/a.pdf"), "/", "id");
+			EventHandler<PasswordDialogFragment.PasswordDialogDismissEventArgs> dismissed = (s, e) => { };
+			EventHandler<PasswordDialogFragment.PasswordDialogPositiveClickEventArgs> ok = (s, e) => { };
+			dialog.PasswordDialogDismiss += dismissed;
+			dialog.PasswordDialogPositiveClick += ok;
+			var listener = JavaVm.Peer<JavaPassword> (dialog).mListener;
+
+			dialog.PasswordDialogDismiss -= dismissed;
+			Assert.Same (listener, JavaVm.Peer<JavaPassword> (dialog).mListener);
+			dialog.PasswordDialogPositiveClick -= ok;
+			Assert.Null (JavaVm.Peer<JavaPassword> (dialog).mListener);
+		}
+
+		[Fact]
+		public void PrintSummaryReturnsTheBoxesAsTheUserLeftThem ()
+		{
+			var host = new PrintHost ();
+			var dialog = PrintAnnotationsSummaryDialogFragment.NewInstance (true, false, true);
+			dialog.SetTargetFragment (host, 7);
+			var user = JavaVm.Peer<JavaPrintSummary> (dialog);
+
+			user.userTapBox (JavaPrintSummary.EXTRA_PRINT_ANNOTATIONS_CHECKED);
+			user.userTapBox (JavaPrintSummary.EXTRA_PRINT_SUMMARY_CHECKED);
+			user.userTapOk ();
+
+			Assert.Equal (new [] { "7 -1: document True, annotations True, summary False" }, host.Results);
+		}
+
+		[Fact]
+		public void CropSelectionTellsTheHostTheModeAndTheDismissal ()
+		{
+			var host = new CropHost ();
+			var picked = UserCropSelectionDialogFragment.NewInstance ();
+			picked.SetTargetFragment (host, 0);
+			var closed = UserCropSelectionDialogFragment.NewInstance ();
+			closed.SetTargetFragment (host, 0);
+
+			JavaVm.Peer<JavaCropSelection> (picked).userPickMode (UserCropSelectionDialogFragment.ModeManualCrop);
+			JavaVm.Peer<JavaCropSelection> (closed).dismiss ();
+
+			Assert.Equal (new [] { "mode " + UserCropSelectionDialogFragment.ModeManualCrop, "dismissed", "dismissed" }, host.Heard);
+		}
+
+		[Fact]
+		public void AliasesAndBindingsReachTheirJavaClasses ()
+		{
+			bool IsA (Java.Lang.Object fragment, string javaClass) => JNIEnv.IsInstanceOf (fragment.Handle, JNIEnv.FindClass ("com/pdftron/pdf/controls/" + javaClass));
+
+			Assert.True (IsA (new pdftron.PDF.Controls.AnnotationDialogFragment (), "AnnotationDialogFragment"));
+			Assert.True (IsA (new pdftron.PDF.Controls.UserBookmarkDialogFragment (), "UserBookmarkDialogFragment"));
+			Assert.True (IsA (new pdftron.PDF.Controls.OutlineDialogFragment (), "OutlineDialogFragment"));
+			Assert.IsType<com.pdftron.pdf.controls.AnnotationDialogFragment> (JavaVm.Peer<object> (new AnnotationDialogFragment ()));
+			Assert.IsType<com.pdftron.pdf.controls.UserBookmarkDialogFragment> (JavaVm.Peer<object> (new UserBookmarkDialogFragment ()));
+		}
+	}
+}
