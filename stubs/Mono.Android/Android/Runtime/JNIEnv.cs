@@ -219,6 +219,16 @@ namespace Android.Runtime {
 			return a.Cast<object> ().Select (x => (T) JavaConvert.FromJava (x, typeof (T))).ToArray ();
 		}
 
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
+		{
+			if (!(JavaVm.Object (array_ptr) is Array a))
+				return null;
+			var result = Array.CreateInstance (element_type, a.Length);
+			for (int i = 0; i < a.Length; i++)
+				result.SetValue (element_type.IsPrimitive ? a.GetValue (i) : JavaConvert.FromJava (a.GetValue (i), element_type), i);
+			return result;
+		}
+
 		public static void CopyArray<T> (IntPtr src, T[] dest)
 		{
 			var items = GetArray<T> (src);

@@ -21,9 +21,10 @@ namespace pdftron.PDF {
 		}
 	}
 
-	/// <summary>A document: its pages, each a list of annotations.</summary>
+	/// <summary>A document: its pages, each a list of annotations, and the rotation of each page (0 when not set).</summary>
 	internal sealed class NativeDoc {
 		public readonly List<List<NativeAnnot>> Pages = new List<List<NativeAnnot>> ();
+		public readonly Dictionary<List<NativeAnnot>, int> Rotations = new Dictionary<List<NativeAnnot>, int> ();
 	}
 
 	internal sealed class NativeAnnot {

@@ -2,11 +2,19 @@
 // document of pages with annotations), the managed binding of its Java class (ixratra.PDF.PDFDoc) and the Java
 // class com/pdftron/pdf/PDFDoc.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 
 namespace pdftron.PDF {
 	public class PDFDoc {
 		readonly NativeDoc doc = new NativeDoc ();
+		internal readonly IntPtr Pointer;
+
+		public PDFDoc ()
+		{
+			Pointer = Native.Add (doc);
+		}
 
 		public int GetPageCount () => doc.Pages.Count;
 
@@ -23,6 +31,12 @@ namespace pdftron.PDF {
 			doc.Pages [pageNumber - 1].Add (annot);
 			return new Annot (Native.Add (annot));
 		}
+
+		/// <summary>The rotation of a page (numbered from 1) in degrees.</summary>
+		public int GetPageRotation (int pageNumber) => doc.Rotations.GetValueOrDefault (doc.Pages [pageNumber - 1]);
+
+		/// <summary>The annotations on a page (numbered from 1).</summary>
+		public Annot[] GetAnnots (int pageNumber) => doc.Pages [pageNumber - 1].Select (a => new Annot (Native.Add (a))).ToArray ();
 	}
 }
 
@@ -40,7 +54,34 @@ namespace ixratra.PDF {
 }
 
 namespace com.pdftron.pdf {
+	/// <summary>Wraps a native document; pages are numbered from 1.</summary>
 	[JavaClass ("com/pdftron/pdf/PDFDoc")]
 	public class PDFDoc : JavaObject {
+		public long mImpl;
+
+		internal PDFDoc (long impl)
+		{
+			mImpl = impl;
+		}
+
+		global::pdftron.PDF.NativeDoc Doc => global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeDoc> (mImpl);
+
+		public int getPageCount () => Doc.Pages.Count;
+
+		public void pageInsert (int pageNumber) => Doc.Pages.Insert (pageNumber - 1, new List<global::pdftron.PDF.NativeAnnot> ());
+
+		public void pageRemove (int pageNumber) => Doc.Pages.RemoveAt (pageNumber - 1);
+
+		public void movePage (int from, int to)
+		{
+			var page = Doc.Pages [from - 1];
+			Doc.Pages.RemoveAt (from - 1);
+			Doc.Pages.Insert (to - 1, page);
+		}
+
+		public int getPageRotation (int pageNumber) => Doc.Rotations.GetValueOrDefault (Doc.Pages [pageNumber - 1]);
+
+		/// <summary>Turns a page a quarter turn clockwise.</summary>
+		public void rotatePage (int pageNumber) => Doc.Rotations [Doc.Pages [pageNumber - 1]] = (getPageRotation (pageNumber) + 90) % 360;
 	}
 }

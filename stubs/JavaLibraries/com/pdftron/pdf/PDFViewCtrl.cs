@@ -16,6 +16,12 @@ namespace pdftron.PDF {
 
 		/// <summary>The bound Java control of this same control.</summary>
 		public ixratra.PDF.PDFViewCtrl GetHandleInternal () => handle;
+
+		/// <summary>Shows a document: the Java control's getDoc gives the same native document.</summary>
+		public void SetDoc (PDFDoc doc)
+		{
+			JavaVm.Peer<com.pdftron.pdf.PDFViewCtrl> (handle).setDoc (new com.pdftron.pdf.PDFDoc (doc.Pointer.ToInt64 ()));
+		}
 	}
 }
 
@@ -71,13 +77,62 @@ namespace ixratra.PDF {
 namespace com.pdftron.pdf {
 	[JavaClass ("com/pdftron/pdf/PDFViewCtrl")]
 	public class PDFViewCtrl : android.view.ViewGroup {
+		/// <summary>The size of a thumbnail of an upright page, in pixels.</summary>
+		public const int ThumbWidth = 6, ThumbHeight = 8;
+
 		public ToolManager mToolManager;
+		public PDFDoc mDoc;
+		public int mCurrentPage = 1;
+		public readonly System.Collections.Generic.List<object> mDocumentLoadListeners = new System.Collections.Generic.List<object> ();
+		public readonly System.Collections.Generic.List<object> mThumbAsyncListeners = new System.Collections.Generic.List<object> ();
 
 		public PDFViewCtrl (android.content.Context context) : base (context) { }
+
+		public PDFDoc getDoc () => mDoc;
+		public int getCurrentPage () => mCurrentPage;
+		public bool setCurrentPage (int pageNumber)
+		{
+			mCurrentPage = pageNumber;
+			return true;
+		}
 
 		public void setToolManager (ToolManager toolManager)
 		{
 			mToolManager = toolManager;
+		}
+
+		/// <summary>Shows a document and tells the document-load listeners.</summary>
+		public void setDoc (PDFDoc doc)
+		{
+			mDoc = doc;
+			foreach (var listener in mDocumentLoadListeners.ToArray ())
+				JavaVm.Call (listener, "onDocumentLoaded", "()V");
+		}
+
+		public void addDocumentLoadListener (object listener)
+		{
+			if (!mDocumentLoadListeners.Contains (listener))
+				mDocumentLoadListeners.Add (listener);
+		}
+
+		public void addThumbAsyncListener (object listener)
+		{
+			if (!mThumbAsyncListeners.Contains (listener))
+				mThumbAsyncListeners.Add (listener);
+		}
+
+		public void removeThumbAsyncListener (object listener) => mThumbAsyncListeners.Remove (listener);
+
+		/// <summary>Renders a page's thumbnail (a blank page is white; a quarter turn swaps its sides) and hands it to the thumbnail listeners.</summary>
+		public void getThumbAsync (int pageNumber)
+		{
+			bool turned = mDoc.getPageRotation (pageNumber) % 180 != 0;
+			int width = turned ? ThumbHeight : ThumbWidth, height = turned ? ThumbWidth : ThumbHeight;
+			foreach (var listener in mThumbAsyncListeners.ToArray ()) {
+				var pixels = new int [width * height];
+				System.Array.Fill (pixels, unchecked ((int) 0xffffffff));
+				JavaVm.Call (listener, "onThumbReceived", "(I[III)V", pageNumber, pixels, width, height);
+			}
 		}
 
 		[JavaClass ("com/pdftron/pdf/PDFViewCtrl$ToolManager")]

@@ -19,7 +19,6 @@ namespace com.pdftron.pdf.controls {
 			mButtonCount = buttonCount;
 		}
 
-		[JavaMember ("setOnColorClickListener", "(Lcom/pdftron/pdf/controls/SimpleColorPickerDialog$OnColorClickListener;)V")]
 		public void setOnColorClickListener (JavaObject listener)
 		{
 			mOnColorClickListener = listener;

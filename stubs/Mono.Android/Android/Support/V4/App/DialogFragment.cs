@@ -1,0 +1,31 @@
+// Stand-in for the Android support library's android.support.v4.app.DialogFragment: the managed binding (only what
+// its subclasses' bindings need) and its Java-side stand-in, which remembers being dismissed.
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V4.App {
+	[Register ("android/support/v4/app/DialogFragment", DoNotGenerateAcw = true)]
+	public class DialogFragment : Java.Lang.Object {
+		static IntPtr java_class_handle;
+		internal static IntPtr class_ref => JNIEnv.FindClass ("android/support/v4/app/DialogFragment", ref java_class_handle);
+
+		protected override IntPtr ThresholdClass => class_ref;
+		protected override Type ThresholdType => typeof (DialogFragment);
+
+		protected DialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace android.support.v4.app {
+	[JavaClass ("android/support/v4/app/DialogFragment")]
+	public class DialogFragment : JavaObject {
+		public bool mDismissed;
+
+		public DialogFragment () { }
+
+		public virtual void dismiss ()
+		{
+			mDismissed = true;
+		}
+	}
+}
