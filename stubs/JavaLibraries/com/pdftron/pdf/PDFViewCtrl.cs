@@ -23,7 +23,7 @@ namespace ixratra.PDF {
 	[Register ("com/pdftron/pdf/PDFViewCtrl", DoNotGenerateAcw = true)]
 	public class PDFViewCtrl : Android.Views.ViewGroup {
 		static IntPtr java_class_handle;
-		internal static new IntPtr class_ref => JNIEnv.FindClass ("com/pdftron/pdf/PDFViewCtrl", ref java_class_handle);
+		internal static IntPtr class_ref => JNIEnv.FindClass ("com/pdftron/pdf/PDFViewCtrl", ref java_class_handle);
 		static IntPtr id_ctor_Landroid_content_Context_;
 
 		protected override IntPtr ThresholdClass => class_ref;
