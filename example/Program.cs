@@ -4,6 +4,8 @@ static class Program {
 	{
 		Android.Runtime.JavaVm.Start ();
 		ItemTouchExample.Run ();
+		ToolManagerExample.Run ();
+		AnnotationPropertyExample.Run ();
 		ThumbnailsAndPickersExample.Run ();
 	}
 }

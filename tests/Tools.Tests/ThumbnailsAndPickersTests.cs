@@ -184,7 +184,7 @@ namespace Tools.Tests {
 	}
 
 	/// <summary>A .NET thumbnails fragment whose override hears Java's page edits and passes them on to base.</summary>
-	class ListeningThumbnailsView : pdftron.PDF.Controls.ThumbnailsViewFragment {
+	class ListeningThumbnailsView : ThumbnailsViewFragment {
 		public readonly List<string> Heard = new List<string> ();
 
 		public override void ManageAddPages (IList<Java.Lang.Integer> p0)

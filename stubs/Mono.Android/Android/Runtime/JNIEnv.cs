@@ -239,7 +239,7 @@ namespace Android.Runtime {
 		{
 			var target = (Array) JavaVm.Object (dest);
 			for (int i = 0; i < Math.Min (src.Length, target.Length); i++)
-				target.SetValue (JavaConvert.ToJava (src [i]), i);
+				target.SetValue (typeof (T).IsPrimitive ? src [i] : JavaConvert.ToJava (src [i]), i);
 		}
 	}
 }

@@ -1,5 +1,4 @@
-// Stand-in for Android's android.widget.LinearLayout: the managed binding (only what its subclasses' bindings need)
-// and its Java-side stand-in, a view group made with a context.
+// Stand-in for Android's android.widget.LinearLayout: the managed binding and its Java-side stand-in (which holds nothing of its own).
 using System;
 using Android.Runtime;
 
