@@ -4,5 +4,6 @@ static class Program {
 	{
 		Android.Runtime.JavaVm.Start ();
 		ItemTouchExample.Run ();
+		UndoRedoExample.Run ();
 	}
 }

@@ -65,6 +65,18 @@ namespace com.pdftron.pdf {
 
 		public string getContents () => global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeAnnot> (mImpl).Contents;
 
+		public Rect getRect ()
+		{
+			var annot = global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeAnnot> (mImpl);
+			return new Rect (annot.X1, annot.Y1, annot.X2, annot.Y2);
+		}
+
+		public void setRect (Rect rect)
+		{
+			var annot = global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeAnnot> (mImpl);
+			(annot.X1, annot.Y1, annot.X2, annot.Y2) = (rect.x1, rect.y1, rect.x2, rect.y2);
+		}
+
 		public override bool Equals (object obj) => obj is Annot other && other.mImpl == mImpl;
 
 		public override int GetHashCode () => mImpl.GetHashCode ();

@@ -21,12 +21,14 @@ namespace pdftron.PDF {
 		}
 	}
 
-	/// <summary>A document: its pages, each a list of annotations.</summary>
+	/// <summary>A document: its pages, each a list of annotations, and the rotation of each page (0 when not set).</summary>
 	internal sealed class NativeDoc {
 		public readonly List<List<NativeAnnot>> Pages = new List<List<NativeAnnot>> ();
+		public readonly Dictionary<List<NativeAnnot>, int> Rotations = new Dictionary<List<NativeAnnot>, int> ();
 	}
 
 	internal sealed class NativeAnnot {
 		public string Contents;
+		public double X1, Y1, X2, Y2;
 	}
 }

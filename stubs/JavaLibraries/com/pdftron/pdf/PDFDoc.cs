@@ -2,11 +2,19 @@
 // document of pages with annotations), the managed binding of its Java class (ixratra.PDF.PDFDoc) and the Java
 // class com/pdftron/pdf/PDFDoc.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 
 namespace pdftron.PDF {
 	public class PDFDoc {
 		readonly NativeDoc doc = new NativeDoc ();
+		internal readonly IntPtr Pointer;
+
+		public PDFDoc ()
+		{
+			Pointer = Native.Add (doc);
+		}
 
 		public int GetPageCount () => doc.Pages.Count;
 
@@ -23,6 +31,11 @@ namespace pdftron.PDF {
 			doc.Pages [pageNumber - 1].Add (annot);
 			return new Annot (Native.Add (annot));
 		}
+
+		/// <summary>The pages in order, each with its rotation (when turned) and its annotations' contents and rectangles.</summary>
+		public override string ToString () => string.Join (" | ", doc.Pages.Select ((page, i) =>
+			(i + 1) + (doc.Rotations.GetValueOrDefault (page) is int r && r != 0 ? "@" + r : "") + ":" +
+			string.Concat (page.Select (a => $" {a.Contents} [{a.X1} {a.Y1} {a.X2} {a.Y2}]"))));
 	}
 }
 
@@ -42,5 +55,16 @@ namespace ixratra.PDF {
 namespace com.pdftron.pdf {
 	[JavaClass ("com/pdftron/pdf/PDFDoc")]
 	public class PDFDoc : JavaObject {
+		public long mImpl;
+
+		internal PDFDoc (long impl)
+		{
+			mImpl = impl;
+		}
+
+		public int getPageCount () => global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeDoc> (mImpl).Pages.Count;
+
+		/// <summary>The page with that number (from 1).</summary>
+		public Page getPage (int pageNumber) => new Page (global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeDoc> (mImpl), pageNumber);
 	}
 }

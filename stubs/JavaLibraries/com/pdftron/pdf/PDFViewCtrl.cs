@@ -16,6 +16,12 @@ namespace pdftron.PDF {
 
 		/// <summary>The bound Java control of this same control.</summary>
 		public ixratra.PDF.PDFViewCtrl GetHandleInternal () => handle;
+
+		/// <summary>Shows a document: the Java control's getDoc gives the same native document.</summary>
+		public void SetDoc (PDFDoc doc)
+		{
+			JavaVm.Peer<com.pdftron.pdf.PDFViewCtrl> (handle).mDoc = new com.pdftron.pdf.PDFDoc (doc.Pointer.ToInt64 ());
+		}
 	}
 }
 
@@ -72,8 +78,18 @@ namespace com.pdftron.pdf {
 	[JavaClass ("com/pdftron/pdf/PDFViewCtrl")]
 	public class PDFViewCtrl : android.view.ViewGroup {
 		public ToolManager mToolManager;
+		public PDFDoc mDoc;
+		public int mCurrentPage = 1;
 
 		public PDFViewCtrl (android.content.Context context) : base (context) { }
+
+		public PDFDoc getDoc () => mDoc;
+		public int getCurrentPage () => mCurrentPage;
+		public bool setCurrentPage (int pageNumber)
+		{
+			mCurrentPage = pageNumber;
+			return true;
+		}
 
 		public void setToolManager (ToolManager toolManager)
 		{

@@ -19,5 +19,13 @@ namespace ixratra.PDF {
 namespace com.pdftron.pdf {
 	[JavaClass ("com/pdftron/pdf/Rect")]
 	public class Rect : JavaObject {
+		public double x1, y1, x2, y2;
+
+		public Rect (double x1, double y1, double x2, double y2)
+		{
+			(this.x1, this.y1, this.x2, this.y2) = (x1, y1, x2, y2);
+		}
+
+		public override string ToString () => $"[{x1}, {y1}, {x2}, {y2}]";
 	}
 }
