@@ -4,6 +4,9 @@ static class Program {
 	{
 		Android.Runtime.JavaVm.Start ();
 		ItemTouchExample.Run ();
+		ToolManagerExample.Run ();
+		AnnotationPropertyExample.Run ();
+		ThumbnailsAndPickersExample.Run ();
 		UndoRedoExample.Run ();
 	}
 }
