@@ -22,11 +22,6 @@ namespace org.json {
 	public class JSONObject : JavaObject {
 		public readonly JsonObject Values;
 
-		public JSONObject ()
-		{
-			Values = new JsonObject ();
-		}
-
 		public JSONObject (JsonObject values)
 		{
 			Values = values;

@@ -259,18 +259,18 @@ namespace com.pdftron.pdf.tools {
 
 		static string ActionOf (string info) => (string) Read (info) ["action"];
 
-		static java.util.ArrayList List (string info, string key, Func<JsonNode, object> item) =>
+		static java.util.ArrayList Listed (string info, string key, Func<JsonNode, object> item) =>
 			new java.util.ArrayList ((Read (info) [key] as JsonArray ?? new JsonArray ()).Select (item));
 
-		public static java.util.ArrayList getPageList (string info) => List (info, "pages", n => new java.lang.Integer ((int) n));
+		public static java.util.ArrayList getPageList (string info) => Listed (info, "pages", n => new java.lang.Integer ((int) n));
 
 		public static int getPageFrom (string info) => (int?) Read (info) ["from"] ?? -1;
 
 		public static int getPageTo (string info) => (int?) Read (info) ["to"] ?? -1;
 
-		public static java.util.ArrayList getAnnotPageNumbers (string info) => List (info, "annotPages", n => new java.lang.Integer ((int) n));
+		public static java.util.ArrayList getAnnotPageNumbers (string info) => Listed (info, "annotPages", n => new java.lang.Integer ((int) n));
 
-		public static java.util.ArrayList getAnnotRects (string info) => List (info, "annotRects", RectOf);
+		public static java.util.ArrayList getAnnotRects (string info) => Listed (info, "annotRects", RectOf);
 
 		public static int getPreModifiedAnnotPageNumber (string info) => (int?) Read (info) ["prePage"] ?? -1;
 
