@@ -7,5 +7,6 @@ static class Program {
 		ToolManagerExample.Run ();
 		AnnotationPropertyExample.Run ();
 		ThumbnailsAndPickersExample.Run ();
+		UndoRedoExample.Run ();
 	}
 }

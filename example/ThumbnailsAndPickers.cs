@@ -53,7 +53,8 @@ static class ThumbnailsAndPickersExample {
 	static void ThumbnailsView (pdftron.PDF.PDFViewCtrl ctrl, pdftron.PDF.PDFDoc doc)
 	{
 		ctrl.SetDoc (doc);
-		var view = ThumbnailsViewFragment.NewInstance (ctrl.GetHandleInternal (), 0, false);
+		var undoRedo = new ixratra.PDF.Tools.UndoRedoManager (new pdftron.PDF.Tools.ToolManager (ctrl));
+		var view = ThumbnailsViewFragment.NewInstance (ctrl.GetHandleInternal ());
 		view.ThumbnailsExportRequest += (s, e) => Console.WriteLine ("  thumbnails: export of items " + string.Join (", ", Enumerable.Range (0, e.P0.Size ()).Where (e.P0.ValueAt).Select (e.P0.KeyAt)));
 		view.ThumbnailsViewDialogDismiss += (s, e) => Console.WriteLine ($"  thumbnails: dismissed at page {e.P0}, document changed: {e.P1}");
 		IList<Java.Lang.Integer> Numbers (params int[] pages) => pages.Select (p => new Java.Lang.Integer (p)).ToList ();
@@ -62,6 +63,7 @@ static class ThumbnailsAndPickersExample {
 		view.ManageMovePage (4, 1);
 		view.ManageRotatePages (Numbers (2));
 		Console.WriteLine ("  thumbnails: pages now " + Pages (doc));
+		Console.WriteLine ("  thumbnails: undone " + undoRedo.Undo () + ", pages now " + Pages (doc));
 		var user = JavaVm.Peer<com.pdftron.pdf.controls.ThumbnailsViewFragment> (view);
 		view.SetItemChecked (2);
 		user.userExportChecked ();

@@ -196,9 +196,10 @@ namespace Tools.Tests {
 
 	public class ThumbnailsViewTests {
 		[Fact]
-		public void PageManagementChangesTheDocument ()
+		public void PageManagementChangesTheDocumentThroughTheUndoRedoManager ()
 		{
 			var ctrl = Documents.Control (4, out var doc);
+			var undoRedo = new ixratra.PDF.Tools.UndoRedoManager (new pdftron.PDF.Tools.ToolManager (ctrl));
 			var view = ThumbnailsViewFragment.NewInstance (ctrl.GetHandleInternal (), 0);
 			IList<Java.Lang.Integer> Pages (params int[] pages) => pages.Select (p => new Java.Lang.Integer (p)).ToList ();
 
@@ -207,9 +208,12 @@ namespace Tools.Tests {
 			view.ManageDeletePages (Pages (2, 5));
 			view.ManageMovePage (1, 3);
 			view.ManageRotatePages (Pages (1, 3));
+			string edited = Documents.Pages (doc);
+			undoRedo.Undo ();
 
 			Assert.Equal ("p1 - p2 p3 p4", added);
-			Assert.Equal ("p2@90 p3 p1@90", Documents.Pages (doc));
+			Assert.Equal ("p2@90 p3 p1@90", edited);
+			Assert.Equal ("p2 p3 p1", Documents.Pages (doc));
 		}
 
 		[Fact]

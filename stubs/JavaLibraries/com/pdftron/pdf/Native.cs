@@ -29,5 +29,6 @@ namespace pdftron.PDF {
 
 	internal sealed class NativeAnnot {
 		public string Contents;
+		public double X1, Y1, X2, Y2;
 	}
 }

@@ -37,6 +37,11 @@ namespace pdftron.PDF {
 
 		/// <summary>The annotations on a page (numbered from 1).</summary>
 		public Annot[] GetAnnots (int pageNumber) => doc.Pages [pageNumber - 1].Select (a => new Annot (Native.Add (a))).ToArray ();
+
+		/// <summary>The pages in order, each with its rotation (when turned) and its annotations' contents and rectangles.</summary>
+		public override string ToString () => string.Join (" | ", doc.Pages.Select ((page, i) =>
+			(i + 1) + (doc.Rotations.GetValueOrDefault (page) is int r && r != 0 ? "@" + r : "") + ":" +
+			string.Concat (page.Select (a => $" {a.Contents} [{a.X1} {a.Y1} {a.X2} {a.Y2}]"))));
 	}
 }
 
@@ -68,20 +73,34 @@ namespace com.pdftron.pdf {
 
 		public int getPageCount () => Doc.Pages.Count;
 
-		public void pageInsert (int pageNumber) => Doc.Pages.Insert (pageNumber - 1, new List<global::pdftron.PDF.NativeAnnot> ());
+		/// <summary>Inserts an empty page at each of the page numbers.</summary>
+		internal void InsertPages (IEnumerable<int> pageNumbers)
+		{
+			foreach (int number in pageNumbers.OrderBy (n => n))
+				Doc.Pages.Insert (number - 1, new List<global::pdftron.PDF.NativeAnnot> ());
+		}
 
-		public void pageRemove (int pageNumber) => Doc.Pages.RemoveAt (pageNumber - 1);
+		internal void RemovePages (IEnumerable<int> pageNumbers)
+		{
+			foreach (int number in pageNumbers.OrderByDescending (n => n))
+				Doc.Pages.RemoveAt (number - 1);
+		}
 
-		public void movePage (int from, int to)
+		internal void MovePage (int from, int to)
 		{
 			var page = Doc.Pages [from - 1];
 			Doc.Pages.RemoveAt (from - 1);
 			Doc.Pages.Insert (to - 1, page);
 		}
 
-		public int getPageRotation (int pageNumber) => Doc.Rotations.GetValueOrDefault (Doc.Pages [pageNumber - 1]);
+		/// <summary>Turns each of the pages a quarter turn clockwise.</summary>
+		internal void RotatePages (IEnumerable<int> pageNumbers)
+		{
+			foreach (int number in pageNumbers)
+				Doc.Rotations [Doc.Pages [number - 1]] = (getPage (number).getRotation () + 90) % 360;
+		}
 
-		/// <summary>Turns a page a quarter turn clockwise.</summary>
-		public void rotatePage (int pageNumber) => Doc.Rotations [Doc.Pages [pageNumber - 1]] = (getPageRotation (pageNumber) + 90) % 360;
+		/// <summary>The page with that number (from 1).</summary>
+		public Page getPage (int pageNumber) => new Page (Doc, pageNumber);
 	}
 }

@@ -126,7 +126,7 @@ namespace com.pdftron.pdf {
 		/// <summary>Renders a page's thumbnail (a blank page is white; a quarter turn swaps its sides) and hands it to the thumbnail listeners.</summary>
 		public void getThumbAsync (int pageNumber)
 		{
-			bool turned = mDoc.getPageRotation (pageNumber) % 180 != 0;
+			bool turned = mDoc.getPage (pageNumber).getRotation () % 180 != 0;
 			int width = turned ? ThumbHeight : ThumbWidth, height = turned ? ThumbWidth : ThumbHeight;
 			foreach (var listener in mThumbAsyncListeners.ToArray ()) {
 				var pixels = new int [width * height];

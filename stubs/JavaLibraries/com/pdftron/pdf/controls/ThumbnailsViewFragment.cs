@@ -1,8 +1,10 @@
 // Stand-in for the Java class com/pdftron/pdf/controls/ThumbnailsViewFragment: the dialog of page thumbnails of a
 // control's document. Its items are the pages (position = page number - 1); checked items are the selection. It edits
-// the document's pages (add, delete, move, rotate); the user's adding or moving pages, deleting or exporting the
-// checked ones, and closing it are played here: a read-only fragment refuses edits and tells its listener, an export
-// hands the listener the checked items, and the dismissal tells it the page to show and whether the document changed.
+// the document's pages (add, delete, move, rotate) through the undo/redo manager of the control's tool manager, which
+// records each edit, or on the document when there is none. The user's adding or moving pages, deleting or exporting
+// the checked ones, and closing it are played here: a read-only fragment refuses edits and tells its listener, an
+// export hands the listener the checked items, and the dismissal tells it the page to show and whether the document
+// changed.
 using System.Linq;
 using Android.Runtime;
 using android.util;
@@ -20,6 +22,7 @@ namespace com.pdftron.pdf.controls {
 		public string mTitle;
 		public int mSpanCount;
 		public bool mDocumentModified;
+		public bool mUndoEnabled, mRedoEnabled;
 
 		public ThumbnailsViewFragment () { }
 
@@ -65,49 +68,45 @@ namespace com.pdftron.pdf.controls {
 			mSpanCount = count;
 		}
 
+		/// <summary>Whether the undo/redo manager has something to undo or redo, as the icons show it.</summary>
 		public void updateUndoRedoIcons ()
 		{
+			var undoRedo = UndoRedo;
+			mUndoEnabled = undoRedo?.getNextUndoAction () != null;
+			mRedoEnabled = undoRedo?.getNextRedoAction () != null;
 		}
 
 		PDFDoc Doc => mPdfViewCtrl.getDoc ();
 
+		tools.UndoRedoManager UndoRedo => (mPdfViewCtrl.mToolManager as tools.ToolManager)?.getUndoRedoManger ();
+
 		static int[] Pages (java.util.List pages) => ((java.util.ArrayList) pages).Items.Select (p => ((java.lang.Integer) p).value).ToArray ();
 
-		/// <summary>Inserts an empty page at each of the page numbers.</summary>
-		public void manageAddPages (java.util.List pages)
+		/// <summary>A page edit: made by the undo/redo manager, which records it, when the control's tool manager has one; else on the document.</summary>
+		void Edit (string method, string signature, object[] args, System.Action edit)
 		{
-			foreach (int page in Pages (pages).OrderBy (p => p))
-				Doc.pageInsert (page);
-			Modified ();
-		}
-
-		public void manageDeletePages (java.util.List pages)
-		{
-			foreach (int page in Pages (pages).OrderByDescending (p => p))
-				Doc.pageRemove (page);
-			mCheckedItems = new SparseBooleanArray ();
-			mCurrentPage = System.Math.Min (mCurrentPage, Doc.getPageCount ());
-			Modified ();
-		}
-
-		public void manageMovePage (int from, int to)
-		{
-			Doc.movePage (from, to);
-			Modified ();
-		}
-
-		public void manageRotatePages (java.util.List pages)
-		{
-			foreach (int page in Pages (pages))
-				Doc.rotatePage (page);
-			Modified ();
-		}
-
-		void Modified ()
-		{
+			var undoRedo = UndoRedo;
+			if (undoRedo != null)
+				JavaVm.Call (undoRedo, method, signature, args);
+			else
+				edit ();
 			mDocumentModified = true;
 			JavaVm.Call (this, "updateUndoRedoIcons", "()V");
 		}
+
+		/// <summary>Inserts an empty page at each of the page numbers.</summary>
+		public void manageAddPages (java.util.List pages) => Edit ("addPages", "(Ljava/util/List;)V", new object[] { pages }, () => Doc.InsertPages (Pages (pages)));
+
+		public void manageDeletePages (java.util.List pages)
+		{
+			Edit ("deletePages", "(Ljava/util/List;)V", new object[] { pages }, () => Doc.RemovePages (Pages (pages)));
+			mCheckedItems = new SparseBooleanArray ();
+			mCurrentPage = System.Math.Min (mCurrentPage, Doc.getPageCount ());
+		}
+
+		public void manageMovePage (int from, int to) => Edit ("movePage", "(II)V", new object[] { from, to }, () => Doc.MovePage (from, to));
+
+		public void manageRotatePages (java.util.List pages) => Edit ("rotatePages", "(Ljava/util/List;)V", new object[] { pages }, () => Doc.RotatePages (Pages (pages)));
 
 		/// <summary>False, after telling the listener, when the fragment is read-only.</summary>
 		bool MayEdit ()
