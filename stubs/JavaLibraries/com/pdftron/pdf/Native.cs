@@ -23,9 +23,10 @@ namespace pdftron.PDF {
 		}
 	}
 
-	/// <summary>A document: its pages, each a list of annotations.</summary>
+	/// <summary>A document: its pages, each a list of annotations, and the rotation of each page (0 when not set).</summary>
 	internal sealed class NativeDoc {
 		public readonly List<List<NativeAnnot>> Pages = new List<List<NativeAnnot>> ();
+		public readonly Dictionary<List<NativeAnnot>, int> Rotations = new Dictionary<List<NativeAnnot>, int> ();
 		public readonly List<NativeBookmark> Bookmarks = new List<NativeBookmark> ();
 		/// <summary>The password that opens the document, or null when it has none.</summary>
 		public string Password;
@@ -73,5 +74,6 @@ namespace pdftron.PDF {
 
 	internal sealed class NativeAnnot {
 		public string Contents;
+		public double X1, Y1, X2, Y2;
 	}
 }

@@ -2,6 +2,8 @@
 // document of pages with annotations), the managed binding of its Java class (ixratra.PDF.PDFDoc) and the Java
 // class com/pdftron/pdf/PDFDoc.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 
 namespace pdftron.PDF {
@@ -43,6 +45,17 @@ namespace pdftron.PDF {
 		}
 
 		public void Save (string path) => doc.Save (path);
+
+		/// <summary>The rotation of a page (numbered from 1) in degrees.</summary>
+		public int GetPageRotation (int pageNumber) => doc.Rotations.GetValueOrDefault (doc.Pages [pageNumber - 1]);
+
+		/// <summary>The annotations on a page (numbered from 1).</summary>
+		public Annot[] GetAnnots (int pageNumber) => doc.Pages [pageNumber - 1].Select (a => new Annot (Native.Add (a))).ToArray ();
+
+		/// <summary>The pages in order, each with its rotation (when turned) and its annotations' contents and rectangles.</summary>
+		public override string ToString () => string.Join (" | ", doc.Pages.Select ((page, i) =>
+			(i + 1) + (doc.Rotations.GetValueOrDefault (page) is int r && r != 0 ? "@" + r : "") + ":" +
+			string.Concat (page.Select (a => $" {a.Contents} [{a.X1} {a.Y1} {a.X2} {a.Y2}]"))));
 	}
 }
 
@@ -70,6 +83,7 @@ namespace ixratra.PDF {
 }
 
 namespace com.pdftron.pdf {
+	/// <summary>Wraps a native document; pages are numbered from 1.</summary>
 	[JavaClass ("com/pdftron/pdf/PDFDoc")]
 	public class PDFDoc : JavaObject {
 		public long mImpl;
@@ -85,13 +99,41 @@ namespace com.pdftron.pdf {
 			mImpl = global::pdftron.PDF.Native.Add (global::pdftron.PDF.NativeDoc.Load (filepath)).ToInt64 ();
 		}
 
-		public int getPageCount () => global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeDoc> (mImpl).Pages.Count;
-
 		/// <summary>Opens the document's security with a password: true when it is the document's (or it has none).</summary>
-		public bool initStdSecurityHandler (string password)
+		public bool initStdSecurityHandler (string password) => Doc.Password == null || Doc.Password == password;
+
+		global::pdftron.PDF.NativeDoc Doc => global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeDoc> (mImpl);
+
+		public int getPageCount () => Doc.Pages.Count;
+
+		/// <summary>Inserts an empty page at each of the page numbers.</summary>
+		internal void InsertPages (IEnumerable<int> pageNumbers)
 		{
-			var doc = global::pdftron.PDF.Native.Get<global::pdftron.PDF.NativeDoc> (mImpl);
-			return doc.Password == null || doc.Password == password;
+			foreach (int number in pageNumbers.OrderBy (n => n))
+				Doc.Pages.Insert (number - 1, new List<global::pdftron.PDF.NativeAnnot> ());
 		}
+
+		internal void RemovePages (IEnumerable<int> pageNumbers)
+		{
+			foreach (int number in pageNumbers.OrderByDescending (n => n))
+				Doc.Pages.RemoveAt (number - 1);
+		}
+
+		internal void MovePage (int from, int to)
+		{
+			var page = Doc.Pages [from - 1];
+			Doc.Pages.RemoveAt (from - 1);
+			Doc.Pages.Insert (to - 1, page);
+		}
+
+		/// <summary>Turns each of the pages a quarter turn clockwise.</summary>
+		internal void RotatePages (IEnumerable<int> pageNumbers)
+		{
+			foreach (int number in pageNumbers)
+				Doc.Rotations [Doc.Pages [number - 1]] = (getPage (number).getRotation () + 90) % 360;
+		}
+
+		/// <summary>The page with that number (from 1).</summary>
+		public Page getPage (int pageNumber) => new Page (Doc, pageNumber);
 	}
 }

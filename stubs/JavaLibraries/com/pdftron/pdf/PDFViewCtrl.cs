@@ -20,7 +20,7 @@ namespace pdftron.PDF {
 		/// <summary>Shows a document: the Java control's getDoc gives the same native document.</summary>
 		public void SetDoc (PDFDoc doc)
 		{
-			JavaVm.Peer<com.pdftron.pdf.PDFViewCtrl> (handle).mDoc = new com.pdftron.pdf.PDFDoc (doc.Pointer.ToInt64 ());
+			JavaVm.Peer<com.pdftron.pdf.PDFViewCtrl> (handle).setDoc (new com.pdftron.pdf.PDFDoc (doc.Pointer.ToInt64 ()));
 		}
 
 		public int GetCurrentPage () => JavaVm.Peer<com.pdftron.pdf.PDFViewCtrl> (handle).getCurrentPage ();
@@ -31,7 +31,7 @@ namespace ixratra.PDF {
 	[Register ("com/pdftron/pdf/PDFViewCtrl", DoNotGenerateAcw = true)]
 	public class PDFViewCtrl : Android.Views.ViewGroup {
 		static IntPtr java_class_handle;
-		internal static new IntPtr class_ref => JNIEnv.FindClass ("com/pdftron/pdf/PDFViewCtrl", ref java_class_handle);
+		internal static IntPtr class_ref => JNIEnv.FindClass ("com/pdftron/pdf/PDFViewCtrl", ref java_class_handle);
 		static IntPtr id_ctor_Landroid_content_Context_;
 
 		protected override IntPtr ThresholdClass => class_ref;
@@ -79,10 +79,15 @@ namespace ixratra.PDF {
 namespace com.pdftron.pdf {
 	[JavaClass ("com/pdftron/pdf/PDFViewCtrl")]
 	public class PDFViewCtrl : android.view.ViewGroup {
+		/// <summary>The size of a thumbnail of an upright page, in pixels.</summary>
+		public const int ThumbWidth = 6, ThumbHeight = 8;
+
 		public ToolManager mToolManager;
 		public PDFDoc mDoc;
 		public int mCurrentPage = 1;
 		public double mZoom = 1.0;
+		public readonly System.Collections.Generic.List<object> mDocumentLoadListeners = new System.Collections.Generic.List<object> ();
+		public readonly System.Collections.Generic.List<object> mThumbAsyncListeners = new System.Collections.Generic.List<object> ();
 
 		public PDFViewCtrl (android.content.Context context) : base (context) { }
 
@@ -94,18 +99,45 @@ namespace com.pdftron.pdf {
 			return true;
 		}
 
-		/// <summary>Shows a document from its first page.</summary>
-		public void setDoc (PDFDoc doc)
-		{
-			mDoc = doc;
-			mCurrentPage = 1;
-		}
-
 		public double getZoom () => mZoom;
 
 		public void setToolManager (ToolManager toolManager)
 		{
 			mToolManager = toolManager;
+		}
+
+		/// <summary>Shows a document and tells the document-load listeners.</summary>
+		public void setDoc (PDFDoc doc)
+		{
+			mDoc = doc;
+			foreach (var listener in mDocumentLoadListeners.ToArray ())
+				JavaVm.Call (listener, "onDocumentLoaded", "()V");
+		}
+
+		public void addDocumentLoadListener (object listener)
+		{
+			if (!mDocumentLoadListeners.Contains (listener))
+				mDocumentLoadListeners.Add (listener);
+		}
+
+		public void addThumbAsyncListener (object listener)
+		{
+			if (!mThumbAsyncListeners.Contains (listener))
+				mThumbAsyncListeners.Add (listener);
+		}
+
+		public void removeThumbAsyncListener (object listener) => mThumbAsyncListeners.Remove (listener);
+
+		/// <summary>Renders a page's thumbnail (a blank page is white; a quarter turn swaps its sides) and hands it to the thumbnail listeners.</summary>
+		public void getThumbAsync (int pageNumber)
+		{
+			bool turned = mDoc.getPage (pageNumber).getRotation () % 180 != 0;
+			int width = turned ? ThumbHeight : ThumbWidth, height = turned ? ThumbWidth : ThumbHeight;
+			foreach (var listener in mThumbAsyncListeners.ToArray ()) {
+				var pixels = new int [width * height];
+				System.Array.Fill (pixels, unchecked ((int) 0xffffffff));
+				JavaVm.Call (listener, "onThumbReceived", "(I[III)V", pageNumber, pixels, width, height);
+			}
 		}
 
 		[JavaClass ("com/pdftron/pdf/PDFViewCtrl$ToolManager")]

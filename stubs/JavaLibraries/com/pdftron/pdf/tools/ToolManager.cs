@@ -35,6 +35,10 @@ namespace com.pdftron.pdf.tools {
 		public object mAnnotationToolbarListener;
 		public object mPreToolManagerListener;
 		public object mQuickMenuListener;
+		public UndoRedoManager mUndoRedoManager;
+
+		/// <summary>The undo/redo manager made for this tool manager, if any.</summary>
+		public UndoRedoManager getUndoRedoManger () => mUndoRedoManager;
 
 		public ToolManager (PDFViewCtrl pdfViewCtrl)
 		{

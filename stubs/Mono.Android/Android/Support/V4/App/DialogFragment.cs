@@ -1,6 +1,6 @@
 // Stand-in for the Android support library's android.support.v4.app.DialogFragment: the managed binding (only what
-// its subclasses' bindings need) and its Java-side stand-in: a fragment shown as a dialog, which dismiss closes
-// and which then hears onDismiss.
+// its subclasses' bindings need) and its Java-side stand-in: a fragment shown as a dialog, which remembers being
+// dismissed and then hears onDismiss.
 using System;
 using Android.Runtime;
 
@@ -22,8 +22,10 @@ namespace android.support.v4.app {
 	public class DialogFragment : Fragment {
 		public bool mDismissed;
 
+		public DialogFragment () { }
+
 		/// <summary>Closes the dialog (the user's close, or the dialog's own after a choice).</summary>
-		public void dismiss ()
+		public virtual void dismiss ()
 		{
 			mDismissed = true;
 			onDismiss (null);
