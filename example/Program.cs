@@ -8,5 +8,6 @@ static class Program {
 		AnnotationPropertyExample.Run ();
 		ThumbnailsAndPickersExample.Run ();
 		UndoRedoExample.Run ();
+		DialogsAndFragmentsExample.Run ();
 	}
 }

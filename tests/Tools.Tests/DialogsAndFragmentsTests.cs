@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Android.Runtime;
 using ixratra.PDF.Controls;
 using Xunit;
@@ -30,7 +31,76 @@ namespace Tools.Tests {
 		public void OnUserCropSelectionDialogFragmentDismiss () => Heard.Add ("dismissed");
 	}
 
+	/// <summary>An app's tab: it reads what its tab was opened with and saves its control's state into a map it keeps.</summary>
+	class AppTab : PDFViewCtrlTabFragment {
+		public string Title => MTabTitle;
+
+		public IDictionary<string, Java.Lang.Object> SaveState ()
+		{
+			var state = new JavaDictionary<string, Java.Lang.Object> ();
+			SaveCurrentPDFViewCtrlState (state);
+			return state;
+		}
+	}
+
 	public class DialogsAndFragmentsTests {
+		/// <summary>Saves a document of three pages that opens with the password.</summary>
+		static string SavedDocument (string password)
+		{
+			var doc = new pdftron.PDF.PDFDoc ();
+			for (int i = 0; i < 3; i++)
+				doc.AddPage ();
+			doc.SetUserPassword (password);
+			var path = Path.Combine (Path.GetTempPath (), "tab-" + Guid.NewGuid () + ".pdf");
+			doc.Save (path);
+			return path;
+		}
+
+		/// <summary>Opens a file in a tab: the tab's arguments, then the host attaches and creates it (the system's part).</summary>
+		static T OpenTab<T> (T tab, string path, string password) where T : PDFViewCtrlTabFragment
+		{
+			var args = new Android.OS.Bundle ();
+			args.PutString (PDFViewCtrlTabFragment.BundleTabTag, path);
+			args.PutString (PDFViewCtrlTabFragment.BundleTabTitle, Path.GetFileNameWithoutExtension (path));
+			args.PutString (PDFViewCtrlTabFragment.BundleFileExtension, "pdf");
+			args.PutString (PDFViewCtrlTabFragment.BundleTabPassword, password);
+			tab.Arguments = args;
+			var system = JavaVm.Peer<android.support.v4.app.Fragment> (tab);
+			system.onAttach (android.app.Application.Instance);
+			system.onCreate (null);
+			return tab;
+		}
+
+		[Fact]
+		public void TabOpensItsFileAndSavesTheCurrentPage ()
+		{
+			var path = SavedDocument ("secret");
+			var tab = OpenTab (new AppTab (), path, "secret");
+			JavaVm.Peer<com.pdftron.pdf.PDFViewCtrl> (tab.PDFViewCtrl).setCurrentPage (2);
+			var state = tab.SaveState ();
+
+			Assert.False (tab.IsOpenFileFailed);
+			Assert.Equal (Path.GetFileNameWithoutExtension (path), tab.Title);
+			Assert.Equal (3, tab.PDFDoc.PageCount);
+			Assert.NotNull (tab.ToolManager);
+			Assert.Equal ("2", state ["current_page"].ToString ());
+			Assert.Equal ("1", state ["zoom"].ToString ());
+			File.Delete (path);
+		}
+
+		[Fact]
+		public void TabReportsAWrongPasswordAndAMissingFile ()
+		{
+			var path = SavedDocument ("secret");
+			var wrongPassword = OpenTab (new PDFViewCtrlTabFragment (), path, "guess");
+			var missing = OpenTab (new PDFViewCtrlTabFragment (), path + ".missing", null);
+
+			Assert.True (wrongPassword.IsOpenFileFailed);
+			Assert.Null (wrongPassword.PDFDoc);
+			Assert.True (missing.IsOpenFileFailed);
+			File.Delete (path);
+		}
+
 		static pdftron.PDF.PDFViewCtrl ControlWithOutline ()
 		{
 			var doc = new pdftron.PDF.PDFDoc ();
@@ -145,6 +215,7 @@ namespace Tools.Tests {
 			Assert.True (IsA (new pdftron.PDF.Controls.AnnotationDialogFragment (), "AnnotationDialogFragment"));
 			Assert.True (IsA (new pdftron.PDF.Controls.UserBookmarkDialogFragment (), "UserBookmarkDialogFragment"));
 			Assert.True (IsA (new pdftron.PDF.Controls.OutlineDialogFragment (), "OutlineDialogFragment"));
+			Assert.True (IsA (new pdftron.PDF.Controls.ThumbnailsViewFragment (), "ThumbnailsViewFragment"));
 			Assert.IsType<com.pdftron.pdf.controls.AnnotationDialogFragment> (JavaVm.Peer<object> (new AnnotationDialogFragment ()));
 			Assert.IsType<com.pdftron.pdf.controls.UserBookmarkDialogFragment> (JavaVm.Peer<object> (new UserBookmarkDialogFragment ()));
 		}

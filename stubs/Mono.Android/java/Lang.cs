@@ -34,6 +34,14 @@ namespace java.lang {
 		public override string ToString () => value.ToString ();
 	}
 
+	/// <summary>A boxed double; only made and printed here.</summary>
+	[JavaClass ("java/lang/Double")]
+	public class Double : Number {
+		public readonly double value;
+		public Double (double value) => this.value = value;
+		public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
+	}
+
 	[JavaClass ("java/lang/Boolean")]
 	public class Boolean : JavaObject {
 		public bool value;
