@@ -69,6 +69,10 @@ static class ThumbnailsAndPickersExample {
 		user.userExportChecked ();
 		user.dismiss ();
 
+		var alias = new pdftron.PDF.Controls.ThumbnailsViewFragment ();
+		alias.SetPDFViewCtrl (ctrl.GetHandleInternal ()).ManageRotatePages (Numbers (1));
+		Console.WriteLine ("  thumbnails (pdftron alias): pages now " + Pages (doc));
+
 		var readOnly = ThumbnailsViewFragment.NewInstance (ctrl.GetHandleInternal (), 1, true);
 		readOnly.ThumbnailsEditAttemptWhileReadOnly += (s, e) => Console.WriteLine ($"  thumbnails: edit refused, read-only (same fragment: {e.P0 == readOnly})");
 		JavaVm.Peer<com.pdftron.pdf.controls.ThumbnailsViewFragment> (readOnly).userDeleteChecked ();

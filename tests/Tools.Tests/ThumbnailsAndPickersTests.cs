@@ -183,8 +183,8 @@ namespace Tools.Tests {
 		}
 	}
 
-	/// <summary>A .NET thumbnails fragment whose override hears Java's page edits and passes them on to base.</summary>
-	class ListeningThumbnailsView : ThumbnailsViewFragment {
+	/// <summary>A .NET thumbnails fragment (over the pdftron alias) whose override hears Java's page edits and passes them on to base.</summary>
+	class ListeningThumbnailsView : pdftron.PDF.Controls.ThumbnailsViewFragment {
 		public readonly List<string> Heard = new List<string> ();
 
 		public override void ManageAddPages (IList<Java.Lang.Integer> p0)
@@ -242,12 +242,17 @@ namespace Tools.Tests {
 		{
 			var ctrl = Documents.Control (2, out var doc);
 			var view = new ListeningThumbnailsView ();
+			var dismissed = (0, false);
+			view.ThumbnailsViewDialogDismiss += (s, e) => dismissed = (e.P0, e.P1);
 
 			Assert.Same (view, view.SetPDFViewCtrl (ctrl.GetHandleInternal ()));
-			JavaVm.Peer<JavaThumbnailsView> (view).onPagesAdded (new java.util.ArrayList (new object [] { new java.lang.Integer (1) }));
+			var user = JavaVm.Peer<JavaThumbnailsView> (view);
+			user.onPagesAdded (new java.util.ArrayList (new object [] { new java.lang.Integer (1) }));
+			user.dismiss ();
 
 			Assert.Equal (new [] { "add 1" }, view.Heard);
 			Assert.Equal ("- p1 p2", Documents.Pages (doc));
+			Assert.Equal ((1, true), dismissed);
 		}
 	}
 }
