@@ -71,7 +71,7 @@ static class DialogsAndFragmentsExample {
 		Console.WriteLine ($"  picked \"Results\": the control shows page {ctrl.GetCurrentPage ()}");
 		var alias = new pdftron.PDF.Controls.OutlineDialogFragment ().SetPDFViewCtrl (ctrl.GetHandleInternal ());
 		JavaVm.Peer<com.pdftron.pdf.controls.OutlineDialogFragment> (alias).userPickBookmark (1);
-		Console.WriteLine ($"  picked \"Methods\" in the pdftron alias: the control shows page {ctrl.GetCurrentPage ()}");
+		Console.WriteLine ($"  picked \"Methods\" in the alias: the control shows page {ctrl.GetCurrentPage ()}");
 	}
 
 	/// <summary>Opens a tab: the host activity attaches and creates it (the system's part).</summary>

@@ -71,7 +71,7 @@ static class ThumbnailsAndPickersExample {
 
 		var alias = new pdftron.PDF.Controls.ThumbnailsViewFragment ();
 		alias.SetPDFViewCtrl (ctrl.GetHandleInternal ()).ManageRotatePages (Numbers (1));
-		Console.WriteLine ("  thumbnails (pdftron alias): pages now " + Pages (doc));
+		Console.WriteLine ("  thumbnails (alias): pages now " + Pages (doc));
 
 		var readOnly = ThumbnailsViewFragment.NewInstance (ctrl.GetHandleInternal (), 1, true);
 		readOnly.ThumbnailsEditAttemptWhileReadOnly += (s, e) => Console.WriteLine ($"  thumbnails: edit refused, read-only (same fragment: {e.P0 == readOnly})");

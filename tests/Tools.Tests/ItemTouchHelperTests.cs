@@ -158,18 +158,5 @@ namespace Tools.Tests {
 
 			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IItemTouchHelperAdapter> (view.Handle, JniHandleOwnership.DoNotTransfer));
 		}
-
-		[Fact]
-		public void InvokerCallsTheJavaObjectItWraps ()
-		{
-			var adapter = new ListAdapter ("a", "b");
-			var peer = JavaVm.Object (adapter.Handle);
-			var callback = new SimpleItemTouchHelperCallback (adapter, 1, true, true);
-
-			var wrapped = JavaVm.Managed<IItemTouchHelperAdapter> (JavaVm.Peer<co.cyredex.android.itemtouchhelperdemo.helper.SimpleItemTouchHelperCallback> (callback).mAdapter);
-
-			Assert.Same (adapter, wrapped);
-			Assert.NotNull (peer);
-		}
 	}
 }

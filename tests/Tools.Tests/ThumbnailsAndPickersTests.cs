@@ -183,7 +183,7 @@ namespace Tools.Tests {
 		}
 	}
 
-	/// <summary>A .NET thumbnails fragment (over the pdftron alias) whose override hears Java's page edits and passes them on to base.</summary>
+	/// <summary>A .NET thumbnails fragment (over the alias class) whose override hears Java's page edits and passes them on to base.</summary>
 	class ListeningThumbnailsView : pdftron.PDF.Controls.ThumbnailsViewFragment {
 		public readonly List<string> Heard = new List<string> ();
 
