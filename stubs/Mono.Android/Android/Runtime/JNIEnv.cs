@@ -212,11 +212,7 @@ namespace Android.Runtime {
 
 		public static T[] GetArray<T> (IntPtr array_ptr)
 		{
-			if (!(JavaVm.Object (array_ptr) is Array a))
-				return null;
-			if (a is T[] same)
-				return (T[]) same.Clone ();
-			return a.Cast<object> ().Select (x => (T) JavaConvert.FromJava (x, typeof (T))).ToArray ();
+			return (T[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 		}
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)

@@ -307,7 +307,6 @@ namespace Android.Runtime {
 			while (baseType != null && !typeof (IJavaObject).IsAssignableFrom (baseType))
 				baseType = baseType.BaseType;
 			c.Super = baseType == null ? FindClass ("java/lang/Object") : ClassForType (baseType);
-			c.StandIn = null;
 			foreach (var i in type.GetInterfaces ()) {
 				var r = i.GetCustomAttribute<RegisterAttribute> (false);
 				if (r != null && !c.Interfaces.Any (x => x.Name == r.Name))

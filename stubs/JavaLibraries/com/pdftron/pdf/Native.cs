@@ -8,12 +8,16 @@ using System.Linq;
 namespace pdftron.PDF {
 	internal static class Native {
 		static readonly List<object> objects = new List<object> { null };
+		static readonly Dictionary<object, IntPtr> pointers = new Dictionary<object, IntPtr> (ReferenceEqualityComparer.Instance);
 
-		/// <summary>Gives a native object its pointer.</summary>
+		/// <summary>The pointer of a native object: one for each object, given on its first use.</summary>
 		public static IntPtr Add (object nativeObject)
 		{
-			objects.Add (nativeObject);
-			return new IntPtr (objects.Count - 1);
+			if (!pointers.TryGetValue (nativeObject, out var pointer)) {
+				objects.Add (nativeObject);
+				pointers [nativeObject] = pointer = new IntPtr (objects.Count - 1);
+			}
+			return pointer;
 		}
 
 		/// <summary>The native object behind a pointer.</summary>
