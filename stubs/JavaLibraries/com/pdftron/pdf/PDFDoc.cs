@@ -106,6 +106,9 @@ namespace com.pdftron.pdf {
 
 		public int getPageCount () => Doc.Pages.Count;
 
+		/// <summary>The page numbers in a Java list of Integers.</summary>
+		internal static List<int> PageNumbers (java.util.List pages) => ((java.util.ArrayList) pages).Items.Select (p => ((java.lang.Integer) p).value).ToList ();
+
 		/// <summary>Inserts an empty page at each of the page numbers.</summary>
 		internal void InsertPages (IEnumerable<int> pageNumbers)
 		{

@@ -80,8 +80,6 @@ namespace com.pdftron.pdf.controls {
 
 		tools.UndoRedoManager UndoRedo => (mPdfViewCtrl.mToolManager as tools.ToolManager)?.getUndoRedoManger ();
 
-		static int[] Pages (java.util.List pages) => ((java.util.ArrayList) pages).Items.Select (p => ((java.lang.Integer) p).value).ToArray ();
-
 		/// <summary>A page edit: made by the undo/redo manager, which records it, when the control's tool manager has one; else on the document.</summary>
 		void Edit (string method, string signature, object[] args, System.Action edit)
 		{
@@ -95,18 +93,18 @@ namespace com.pdftron.pdf.controls {
 		}
 
 		/// <summary>Inserts an empty page at each of the page numbers.</summary>
-		public void manageAddPages (java.util.List pages) => Edit ("addPages", "(Ljava/util/List;)V", new object[] { pages }, () => Doc.InsertPages (Pages (pages)));
+		public void manageAddPages (java.util.List pages) => Edit ("addPages", "(Ljava/util/List;)V", new object[] { pages }, () => Doc.InsertPages (PDFDoc.PageNumbers (pages)));
 
 		public void manageDeletePages (java.util.List pages)
 		{
-			Edit ("deletePages", "(Ljava/util/List;)V", new object[] { pages }, () => Doc.RemovePages (Pages (pages)));
+			Edit ("deletePages", "(Ljava/util/List;)V", new object[] { pages }, () => Doc.RemovePages (PDFDoc.PageNumbers (pages)));
 			mCheckedItems = new SparseBooleanArray ();
 			mCurrentPage = System.Math.Min (mCurrentPage, Doc.getPageCount ());
 		}
 
 		public void manageMovePage (int from, int to) => Edit ("movePage", "(II)V", new object[] { from, to }, () => Doc.MovePage (from, to));
 
-		public void manageRotatePages (java.util.List pages) => Edit ("rotatePages", "(Ljava/util/List;)V", new object[] { pages }, () => Doc.RotatePages (Pages (pages)));
+		public void manageRotatePages (java.util.List pages) => Edit ("rotatePages", "(Ljava/util/List;)V", new object[] { pages }, () => Doc.RotatePages (PDFDoc.PageNumbers (pages)));
 
 		/// <summary>False, after telling the listener, when the fragment is read-only.</summary>
 		bool MayEdit ()

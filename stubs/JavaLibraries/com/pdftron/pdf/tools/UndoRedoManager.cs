@@ -149,8 +149,6 @@ namespace com.pdftron.pdf.tools {
 
 		// ---- page edits ----
 
-		static List<int> Numbers (java.util.List pages) => ((java.util.ArrayList) pages).Items.Select (p => ((java.lang.Integer) p).value).ToList ();
-
 		static JSONObject PageInfo (string action, IEnumerable<int> pages)
 		{
 			var info = Info (action);
@@ -161,14 +159,16 @@ namespace com.pdftron.pdf.tools {
 		/// <summary>Inserts an empty page at each of the page numbers.</summary>
 		public void addPages (java.util.List pages)
 		{
-			Document.InsertPages (Numbers (pages));
-			Record (PageInfo (ADD_PAGES, Numbers (pages)));
+			var numbers = PDFDoc.PageNumbers (pages);
+			Document.InsertPages (numbers);
+			Record (PageInfo (ADD_PAGES, numbers));
 		}
 
 		public void deletePages (java.util.List pages)
 		{
-			Document.RemovePages (Numbers (pages));
-			Record (PageInfo (DELETE_PAGES, Numbers (pages)));
+			var numbers = PDFDoc.PageNumbers (pages);
+			Document.RemovePages (numbers);
+			Record (PageInfo (DELETE_PAGES, numbers));
 		}
 
 		public void movePage (int from, int to)
@@ -183,8 +183,9 @@ namespace com.pdftron.pdf.tools {
 		/// <summary>Turns each of the pages a quarter turn clockwise.</summary>
 		public void rotatePages (java.util.List pages)
 		{
-			Document.RotatePages (Numbers (pages));
-			Record (PageInfo (ROTATE_PAGES, Numbers (pages)));
+			var numbers = PDFDoc.PageNumbers (pages);
+			Document.RotatePages (numbers);
+			Record (PageInfo (ROTATE_PAGES, numbers));
 		}
 
 		/// <summary>Records the pages' crop as it now stands (the crop itself is made by the caller).</summary>
