@@ -114,7 +114,7 @@ static class DialogsAndFragmentsExample {
 			dialog.PasswordDialogDismiss += (s, e) => Console.WriteLine ($"  password dialog dismissed, password entered: {e.P0}");
 			var user = JavaVm.Peer<com.pdftron.pdf.controls.PasswordDialogFragment> (dialog);
 			if (ok)
-				user.userTapOk ("");
+				user.userTapOk ("open sesame");
 			else
 				user.userTapCancel ();
 		}

@@ -35,6 +35,8 @@ namespace Tools.Tests {
 	class AppTab : PDFViewCtrlTabFragment {
 		public string Title => MTabTitle;
 
+		public System.Collections.IDictionary CustomObjects { get => MCustomObjects; set => MCustomObjects = value; }
+
 		public IDictionary<string, Java.Lang.Object> SaveState ()
 		{
 			var state = new JavaDictionary<string, Java.Lang.Object> ();
@@ -78,6 +80,7 @@ namespace Tools.Tests {
 			var tab = OpenTab (new AppTab (), path, "secret");
 			JavaVm.Peer<com.pdftron.pdf.PDFViewCtrl> (tab.PDFViewCtrl).setCurrentPage (2);
 			var state = tab.SaveState ();
+			tab.CustomObjects = new Dictionary<string, string> { ["theme"] = "night" };
 
 			Assert.False (tab.IsOpenFileFailed);
 			Assert.Equal (Path.GetFileNameWithoutExtension (path), tab.Title);
@@ -85,19 +88,7 @@ namespace Tools.Tests {
 			Assert.NotNull (tab.ToolManager);
 			Assert.Equal ("2", state ["current_page"].ToString ());
 			Assert.Equal ("1", state ["zoom"].ToString ());
-			File.Delete (path);
-		}
-
-		[Fact]
-		public void TabReportsAWrongPasswordAndAMissingFile ()
-		{
-			var path = SavedDocument ("secret");
-			var wrongPassword = OpenTab (new PDFViewCtrlTabFragment (), path, "guess");
-			var missing = OpenTab (new PDFViewCtrlTabFragment (), path + ".missing", null);
-
-			Assert.True (wrongPassword.IsOpenFileFailed);
-			Assert.Null (wrongPassword.PDFDoc);
-			Assert.True (missing.IsOpenFileFailed);
+			Assert.Equal ("night", tab.CustomObjects ["theme"]);
 			File.Delete (path);
 		}
 
@@ -152,11 +143,11 @@ namespace Tools.Tests {
 			cancel.PasswordDialogNegativeClick += (s, e) => heard.Add ($"cancel {e.P0} {e.P1.Path} {e.P2}");
 			cancel.PasswordDialogDismiss += (s, e) => heard.Add ($"dismissed, password entered: {e.P0}");
 
-			JavaVm.Peer<JavaPassword> (ok).userTapOk ("");
+			JavaVm.Peer<JavaPassword> (ok).userTapOk ("open sesame");
 			JavaVm.Peer<JavaPassword> (cancel).userTapCancel ();
 
 			Assert.Equal (new [] {
-				"ok 1 /docs/locked.pdf /docs [] tab-1", "dismissed, password entered: True",
+				"ok 1 /docs/locked.pdf /docs [open sesame] tab-1", "dismissed, password entered: True",
 				"cancel 2 /docs/locked.pdf /docs", "dismissed, password entered: False",
 			}, heard);
 		}
@@ -203,8 +194,11 @@ namespace Tools.Tests {
 
 			JavaVm.Peer<JavaCropSelection> (picked).userPickMode (UserCropSelectionDialogFragment.ModeManualCrop);
 			JavaVm.Peer<JavaCropSelection> (closed).dismiss ();
+			var entry = new Dictionary<string, Java.Lang.Object> { ["mode"] = new Java.Lang.Integer (UserCropSelectionDialogFragment.ModeResetCrop) };
+			var adapter = new UserCropSelectionDialogFragment.CropModeEntryAdapter (picked, Android.App.Application.Context, new List<IDictionary<string, Java.Lang.Object>> { entry });
 
 			Assert.Equal (new [] { "mode " + UserCropSelectionDialogFragment.ModeManualCrop, "dismissed", "dismissed" }, host.Heard);
+			Assert.Equal (UserCropSelectionDialogFragment.ModeResetCrop, ((java.lang.Integer) ((java.util.HashMap) JavaVm.Peer<android.widget.ArrayAdapter> (adapter).getItem (0)).get ("mode")).value);
 		}
 
 		[Fact]

@@ -132,7 +132,9 @@ namespace Tools.Tests {
 			Assert.Equal (Flags (vertical, 0), new SimpleItemTouchHelperCallback (adapter, 1, true, false).GetMovementFlags (list, holder));
 
 			var disabled = new ListAdapter ("a", "b");
-			Attach (disabled, new SimpleItemTouchHelperCallback (disabled, 1, true, false)).userSwipe (0, ItemTouchHelper.End);
+			var user = Attach (disabled, new SimpleItemTouchHelperCallback (disabled, 1, false, false));
+			user.userDrag (0, 1);
+			user.userSwipe (0, ItemTouchHelper.End);
 			Assert.Equal (new [] { "a", "b" }, disabled.Items);
 		}
 

@@ -18,10 +18,17 @@ namespace Android.Runtime {
 			case string s: return s;
 			case int i: return new java.lang.Integer (i);
 			case bool b: return new java.lang.Boolean (b);
-			case IDictionary d: return new java.util.HashMap (d.Cast<DictionaryEntry> ().Select (e => new KeyValuePair<object, object> (ToJava (e.Key), ToJava (e.Value))));
+			case IDictionary d: return new java.util.HashMap (Entries (d).Select (e => new KeyValuePair<object, object> (ToJava (e.Key), ToJava (e.Value))));
 			case IEnumerable e: return new java.util.ArrayList (e.Cast<object> ().Select (ToJava));
 			}
 			throw new ArgumentException ("No Java form for " + value.GetType ());
+		}
+
+		/// <summary>The entries of any dictionary, read through its own enumerator (a generic one yields pairs, not entries).</summary>
+		static IEnumerable<DictionaryEntry> Entries (IDictionary dictionary)
+		{
+			for (var e = dictionary.GetEnumerator (); e.MoveNext ();)
+				yield return e.Entry;
 		}
 
 		public static object FromJava (object value, Type type)

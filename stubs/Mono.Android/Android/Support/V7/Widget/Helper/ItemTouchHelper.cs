@@ -1,6 +1,7 @@
 // Stand-in for the Android support library's android.support.v7.widget.helper.ItemTouchHelper and its Callback:
 // the managed bindings and their Java-side stand-ins. The Java ItemTouchHelper turns the user's drag and swipe
-// (played by the example and the tests through userDrag / userSwipe) into the callback calls a device makes.
+// (played by the example and the tests through userDrag / userSwipe) into the callback calls a device makes: a drag
+// only where the callback's isLongPressDragEnabled says so, a swipe only where its isItemViewSwipeEnabled does.
 using System;
 using Android.Runtime;
 
@@ -89,7 +90,7 @@ namespace android.support.v7.widget.helper {
 		{
 			var holder = mRecyclerView.findViewHolderForAdapterPosition (from);
 			int step = to > from ? 1 : -1;
-			if (holder == null || from == to || (Flags (holder, ACTION_STATE_DRAG) & (step > 0 ? 2 | 8 : 1 | 4)) == 0)
+			if (holder == null || from == to || !JavaVm.Call<bool> (mCallback, "isLongPressDragEnabled", "()Z") || (Flags (holder, ACTION_STATE_DRAG) & (step > 0 ? 2 | 8 : 1 | 4)) == 0)
 				return;
 			JavaVm.Call (mCallback, "onSelectedChanged", "(" + HolderSignature + "I)V", holder, ACTION_STATE_DRAG);
 			while (holder.getAdapterPosition () != to) {
@@ -104,7 +105,7 @@ namespace android.support.v7.widget.helper {
 		public void userSwipe (int position, int direction)
 		{
 			var holder = mRecyclerView.findViewHolderForAdapterPosition (position);
-			if (holder == null || (Flags (holder, ACTION_STATE_SWIPE) & direction) == 0)
+			if (holder == null || !JavaVm.Call<bool> (mCallback, "isItemViewSwipeEnabled", "()Z") || (Flags (holder, ACTION_STATE_SWIPE) & direction) == 0)
 				return;
 			JavaVm.Call (mCallback, "onSelectedChanged", "(" + HolderSignature + "I)V", holder, ACTION_STATE_SWIPE);
 			JavaVm.Call (mCallback, "onSwiped", "(" + HolderSignature + "I)V", holder, direction);
@@ -121,6 +122,8 @@ namespace android.support.v7.widget.helper {
 			public int getMovementFlags (RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder) => throw new Java.Lang.AbstractMethodError ("getMovementFlags");
 			public bool onMove (RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder, RecyclerView.ViewHolder target) => throw new Java.Lang.AbstractMethodError ("onMove");
 			public void onSwiped (RecyclerView.ViewHolder viewHolder, int direction) => throw new Java.Lang.AbstractMethodError ("onSwiped");
+			public bool isLongPressDragEnabled () => true;
+			public bool isItemViewSwipeEnabled () => true;
 			public void onSelectedChanged (RecyclerView.ViewHolder viewHolder, int actionState) { }
 			public void clearView (RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder) { }
 		}
