@@ -90,7 +90,6 @@ namespace java.util {
 		public HashSet () { }
 		public HashSet (IEnumerable<object> items) { Items.UnionWith (items); }
 		public int size () => Items.Count;
-		public bool contains (object item) => Items.Contains (item);
 		public bool add (object item) => Items.Add (item);
 	}
 

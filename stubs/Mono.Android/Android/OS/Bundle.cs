@@ -1,4 +1,4 @@
-// Stand-in for Android's android.os.Bundle: the managed binding (putting strings and ints) and its Java-side
+// Stand-in for Android's android.os.Bundle: the managed binding (putting strings) and its Java-side
 // stand-in, which keeps each value under its key.
 using System;
 using System.Collections.Generic;
@@ -11,7 +11,6 @@ namespace Android.OS {
 		internal static IntPtr class_ref => JNIEnv.FindClass ("android/os/Bundle", ref java_class_handle);
 		static IntPtr id_ctor;
 		static IntPtr id_putString;
-		static IntPtr id_putInt;
 
 		protected override IntPtr ThresholdClass => class_ref;
 		protected override Type ThresholdType => typeof (Bundle);
@@ -35,16 +34,6 @@ namespace Android.OS {
 			args [1] = new JValue (JNIEnv.NewString (value));
 			JNIEnv.CallVoidMethod (Handle, id_putString, args);
 		}
-
-		public unsafe void PutInt (string key, int value)
-		{
-			if (id_putInt == IntPtr.Zero)
-				id_putInt = JNIEnv.GetMethodID (class_ref, "putInt", "(Ljava/lang/String;I)V");
-			JValue* args = stackalloc JValue [2];
-			args [0] = new JValue (JNIEnv.NewString (key));
-			args [1] = new JValue (value);
-			JNIEnv.CallVoidMethod (Handle, id_putInt, args);
-		}
 	}
 }
 
@@ -56,8 +45,6 @@ namespace android.os {
 		public void putString (string key, string value) => mMap [key] = value;
 
 		public string getString (string key) => mMap.GetValueOrDefault (key) as string;
-
-		public void putInt (string key, int value) => mMap [key] = value;
 
 		public int getInt (string key) => mMap.GetValueOrDefault (key) is int value ? value : 0;
 	}

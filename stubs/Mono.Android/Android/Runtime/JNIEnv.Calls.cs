@@ -102,39 +102,6 @@ namespace Android.Runtime {
 				return (int) Static (jclass, jmethod, p);
 		}
 
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			return (long) Virtual (jobject, IntPtr.Zero, jmethod, parms);
-		}
-
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (long) Virtual (jobject, IntPtr.Zero, jmethod, p);
-		}
-
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (long) Virtual (jobject, jclass, jmethod, parms);
-		}
-
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (long) Virtual (jobject, jclass, jmethod, p);
-		}
-
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (long) Static (jclass, jmethod, parms);
-		}
-
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (long) Static (jclass, jmethod, p);
-		}
-
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
 			return (float) Virtual (jobject, IntPtr.Zero, jmethod, parms);
@@ -155,50 +122,6 @@ namespace Android.Runtime {
 		{
 			fixed (JValue* p = parms)
 				return (float) Virtual (jobject, jclass, jmethod, p);
-		}
-
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (float) Static (jclass, jmethod, parms);
-		}
-
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (float) Static (jclass, jmethod, p);
-		}
-
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			return (double) Virtual (jobject, IntPtr.Zero, jmethod, parms);
-		}
-
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (double) Virtual (jobject, IntPtr.Zero, jmethod, p);
-		}
-
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (double) Virtual (jobject, jclass, jmethod, parms);
-		}
-
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (double) Virtual (jobject, jclass, jmethod, p);
-		}
-
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (double) Static (jclass, jmethod, parms);
-		}
-
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (double) Static (jclass, jmethod, p);
 		}
 
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)

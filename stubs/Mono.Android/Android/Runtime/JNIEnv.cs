@@ -87,12 +87,8 @@ namespace Android.Runtime {
 		public static IntPtr GetObjectField (IntPtr obj, IntPtr id) => JavaVm.Handle (Get (obj, id));
 		public static bool GetBooleanField (IntPtr obj, IntPtr id) => (bool) Get (obj, id);
 		public static int GetIntField (IntPtr obj, IntPtr id) => (int) Get (obj, id);
-		public static long GetLongField (IntPtr obj, IntPtr id) => (long) Get (obj, id);
 		public static float GetFloatField (IntPtr obj, IntPtr id) => (float) Get (obj, id);
-		public static double GetDoubleField (IntPtr obj, IntPtr id) => (double) Get (obj, id);
 		public static IntPtr GetStaticObjectField (IntPtr kls, IntPtr id) => JavaVm.Handle (Get (kls, id));
-		public static bool GetStaticBooleanField (IntPtr kls, IntPtr id) => (bool) Get (kls, id);
-		public static int GetStaticIntField (IntPtr kls, IntPtr id) => (int) Get (kls, id);
 
 		public static void SetField (IntPtr obj, IntPtr id, IntPtr value) => Set (obj, id, value);
 		public static void SetField (IntPtr obj, IntPtr id, bool value) => Set (obj, id, value);
@@ -100,9 +96,6 @@ namespace Android.Runtime {
 		public static void SetField (IntPtr obj, IntPtr id, long value) => Set (obj, id, value);
 		public static void SetField (IntPtr obj, IntPtr id, float value) => Set (obj, id, value);
 		public static void SetField (IntPtr obj, IntPtr id, double value) => Set (obj, id, value);
-		public static void SetStaticField (IntPtr kls, IntPtr id, IntPtr value) => Set (kls, id, value);
-		public static void SetStaticField (IntPtr kls, IntPtr id, int value) => Set (kls, id, value);
-		public static void SetStaticField (IntPtr kls, IntPtr id, bool value) => Set (kls, id, value);
 
 		// ---- strings and references ----
 
@@ -118,17 +111,13 @@ namespace Android.Runtime {
 		}
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value)
 		{
 			return value == null ? IntPtr.Zero : value.Handle;
 		}
-
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz)
 		{

@@ -9,7 +9,6 @@ namespace Android.Widget {
 		static IntPtr java_class_handle;
 		internal static IntPtr class_ref => JNIEnv.FindClass ("android/widget/PopupWindow", ref java_class_handle);
 		static IntPtr id_isShowing;
-		static IntPtr id_dismiss;
 		static IntPtr id_getHeight;
 
 		protected override IntPtr ThresholdClass => class_ref;
@@ -31,13 +30,6 @@ namespace Android.Widget {
 					id_getHeight = JNIEnv.GetMethodID (class_ref, "getHeight", "()I");
 				return JNIEnv.CallIntMethod (Handle, id_getHeight);
 			}
-		}
-
-		public void Dismiss ()
-		{
-			if (id_dismiss == IntPtr.Zero)
-				id_dismiss = JNIEnv.GetMethodID (class_ref, "dismiss", "()V");
-			JNIEnv.CallVoidMethod (Handle, id_dismiss);
 		}
 	}
 }

@@ -16,8 +16,6 @@ namespace com.pdftron.pdf {
 			annots = doc.Pages [pageNumber - 1];
 		}
 
-		public int getNumAnnots () => annots.Count;
-
 		public Annot getAnnot (int index) => Annot.__Create (Native.Add (annots [index]).ToInt64 (), null);
 
 		public void annotRemove (Annot annot) => annots.Remove (Native.Get<NativeAnnot> (annot.mImpl));

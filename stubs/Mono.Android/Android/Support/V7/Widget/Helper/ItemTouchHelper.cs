@@ -14,9 +14,6 @@ namespace Android.Support.V7.Widget.Helper {
 		public const int Right = 8;
 		public const int Start = 16;
 		public const int End = 32;
-		public const int ActionStateIdle = 0;
-		public const int ActionStateSwipe = 1;
-		public const int ActionStateDrag = 2;
 
 		static IntPtr java_class_handle;
 		internal static IntPtr class_ref => JNIEnv.FindClass ("android/support/v7/widget/helper/ItemTouchHelper", ref java_class_handle);
