@@ -4,7 +4,10 @@ using Java.Lang;
 
 using Android.Runtime;
 using Android.Content;
+using Android.Util;
 using Android.Views;
+using Android.Widget;
+using Java.IO;
 
 namespace ixratra.PDF
 {

@@ -3,6 +3,7 @@ using Android.App;
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
+using Android.Widget;
 using pdftron.PDF;
 
 namespace pdftron.PDF.Tools {
