@@ -231,8 +231,8 @@ namespace ixratra
 
 				static IntPtr id_getAnnotCollabManager;
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='ToolManager']/method[@name='getAnnotCollabManager' and count(parameter)=0]"
-				[Register ("getAnnotCollabManager", "()Lcom/pdftron/pdf/tools/AnnotCollabManager;", "GetGetAnnotCollabManagerHandler")]
 				public unsafe virtual global::ixratra.PDF.Tools.AnnotCollabManager AnnotCollabManager {
+					[Register ("getAnnotCollabManager", "()Lcom/pdftron/pdf/tools/AnnotCollabManager;", "GetGetAnnotCollabManagerHandler")]
 					get {
 						if (id_getAnnotCollabManager == IntPtr.Zero)
 							id_getAnnotCollabManager = JNIEnv.GetMethodID (class_ref, "getAnnotCollabManager", "()Lcom/pdftron/pdf/tools/AnnotCollabManager;");
@@ -298,8 +298,8 @@ namespace ixratra
 				static IntPtr id_isAnnotPermissionCheckEnabled;
 				static IntPtr id_setAnnotPermissionCheckEnabled_Z;
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='ToolManager']/method[@name='isAnnotPermissionCheckEnabled' and count(parameter)=0]"
-				[Register ("isAnnotPermissionCheckEnabled", "()Z", "GetIsAnnotPermissionCheckEnabledHandler")]
 				public unsafe virtual bool AnnotPermissionCheckEnabled {
+					[Register ("isAnnotPermissionCheckEnabled", "()Z", "GetIsAnnotPermissionCheckEnabledHandler")]
 					get {
 						if (id_isAnnotPermissionCheckEnabled == IntPtr.Zero)
 							id_isAnnotPermissionCheckEnabled = JNIEnv.GetMethodID (class_ref, "isAnnotPermissionCheckEnabled", "()Z");
@@ -371,8 +371,8 @@ namespace ixratra
 				static IntPtr id_getAuthorId;
 				static IntPtr id_setAuthorId_Ljava_lang_String_;
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='ToolManager']/method[@name='getAuthorId' and count(parameter)=0]"
-				[Register ("getAuthorId", "()Ljava/lang/String;", "GetGetAuthorIdHandler")]
 				public unsafe virtual string AuthorId {
+					[Register ("getAuthorId", "()Ljava/lang/String;", "GetGetAuthorIdHandler")]
 					get {
 						if (id_getAuthorId == IntPtr.Zero)
 							id_getAuthorId = JNIEnv.GetMethodID (class_ref, "getAuthorId", "()Ljava/lang/String;");

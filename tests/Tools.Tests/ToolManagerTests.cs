@@ -19,6 +19,25 @@ namespace Tools.Tests {
 		public void ReportError (string message, Java.Lang.Object data) => Errors.Add (message);
 	}
 
+	/// <summary>An app's tool manager that signs with a fixed author, always checks permissions and counts the collaboration lookups.</summary>
+	class SigningToolManager : ToolManager {
+		public int CollabAsked;
+
+		public SigningToolManager (PDFViewCtrl ctrl) : base (ctrl) { }
+
+		public override string AuthorId {
+			get { return "Reviewer"; }
+		}
+
+		public override bool AnnotPermissionCheckEnabled {
+			get { return true; }
+		}
+
+		public override AnnotCollabManager AnnotCollabManager {
+			get { CollabAsked++; return base.AnnotCollabManager; }
+		}
+	}
+
 	public class ToolManagerTests {
 		static pdftron.PDF.Tools.ToolManager NewToolManager () => new pdftron.PDF.Tools.ToolManager (new pdftron.PDF.PDFViewCtrl (Application.Context));
 
@@ -66,6 +85,21 @@ namespace Tools.Tests {
 			ToolManager.AddImageStamperTool = false;
 			ToolManager.SetExtraTextSelectMenuOptions (false);
 			Assert.False (ToolManager.AddImageStamperTool || ToolManager.ShowExtraTextSelectMenuOptions ());
+		}
+
+		[Fact]
+		public void JavaAsksAManagedSubclassForTheSettingsItOverrides ()
+		{
+			var manager = new SigningToolManager (new ixratra.PDF.PDFViewCtrl (Application.Context));
+			var java = JavaSide (manager);
+			manager.AuthorId = "Ann";
+			java.enableAnnotCollabManager (null);
+
+			Assert.Equal ("Reviewer", JavaVm.Call<string> (java, "getAuthorId", "()Ljava/lang/String;"));
+			Assert.True (JavaVm.Call<bool> (java, "isAnnotPermissionCheckEnabled", "()Z"));
+			Assert.Same (java.mAnnotCollabManager, JavaVm.Call (java, "getAnnotCollabManager", "()Lcom/pdftron/pdf/tools/AnnotCollabManager;"));
+			Assert.Equal (1, manager.CollabAsked);
+			Assert.Equal ("Ann", java.mAuthorId);
 		}
 
 		[Fact]
