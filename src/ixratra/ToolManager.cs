@@ -165,6 +165,17 @@ namespace ixratra {
 					static IntPtr java_class_ref = JNIEnv.FindClass ("com/pdftron/pdf/tools/ToolManager$Tool");
 	
 					IntPtr class_ref;
+					IntPtr id_onReleaseEdgeEffects;
+					IntPtr id_onRenderingFinished;
+					IntPtr id_onScale_FF;
+					IntPtr id_onScaleBegin_FF;
+					IntPtr id_onScaleEnd_FF;
+					IntPtr id_onScrollChanged_IIII;
+					IntPtr id_onSetDoc;
+					IntPtr id_onShowPress_Landroid_view_MotionEvent_;
+					IntPtr id_onSingleTapConfirmed_Landroid_view_MotionEvent_;
+					IntPtr id_onSingleTapUp_Landroid_view_MotionEvent_;
+					IntPtr id_onUp_Landroid_view_MotionEvent_I;
 	
 					protected override IntPtr ThresholdClass {
 						get { return class_ref; }
@@ -595,7 +606,7 @@ namespace ixratra {
 #pragma warning restore 0169
 	
 					/// <summary>
-					/// This method ID is an instance field, unlike the static IDs cached in
+					/// This method ID is an instance field, like the IDs cached in
 					/// IToolInvoker. It is looked up against this instance's own class_ref, which
 					/// may be any class implementing the interface, so one cached ID cannot be
 					/// shared across instances.
