@@ -438,8 +438,8 @@ namespace ixratra.PDF.Tools {
 			}
 
 			/// <summary>
-			/// The pre-modify callback reaches the managed listener before the modified callback
-			/// does, in whatever order Java calls them. This wrapper adds no ordering of its own.
+			/// The pre-modify and modified callbacks reach the managed listener in whatever order
+			/// Java calls them. This wrapper adds no ordering of its own.
 			/// </summary>
 			static void n_AnnotationsPreModify_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{

@@ -208,7 +208,7 @@ namespace ixratra {
 	
 					public IToolInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 					{
-						IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+						IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 						this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 						JNIEnv.DeleteLocalRef (local_ref);
 					}
@@ -566,7 +566,7 @@ namespace ixratra {
 						// calls from other frames can still resolve method IDs against it. The
 						// local one is then deleted so repeated wrapping does not fill the local
 						// reference table.
-						IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+						IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 						this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 						JNIEnv.DeleteLocalRef (local_ref);
 					}
@@ -679,7 +679,7 @@ namespace ixratra {
 						global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/pdftron/pdf/tools/ToolManager_ToolChangedListenerImplementor", "()V"),
 						global::Android.Runtime.JniHandleOwnership.TransferLocalRef)
 					{
-						global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 						this.sender = sender;
 					}
 	

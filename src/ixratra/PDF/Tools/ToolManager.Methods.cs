@@ -8,8 +8,8 @@ namespace ixratra.PDF.Tools {
 		/// <summary>
 		/// Each bound Java method keeps two static caches: the JNI method ID used for calls from
 		/// managed code, and the delegate Java calls back through. Both start empty and are filled
-		/// on first use. Field names encode the Java name and descriptor and are matched by the
-		/// strings in the Register attribute.
+		/// on first use. Field names encode the Java name and descriptor, as does the connector
+		/// name in the Register attribute.
 		/// </summary>
 		static IntPtr id_raiseAnnotationAddedEvent_Ljava_util_Map_;
 		static Delegate cb_raiseAnnotationAddedEvent_Ljava_util_Map_;
@@ -30,8 +30,8 @@ namespace ixratra.PDF.Tools {
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming map is only wrapped, under the same ownership rule as the receiver. The
 			// Java side still owns the map reference when this callback returns.
-			global::System.Collections.Generic.IDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>? p0 = global::Android.Runtime.JavaDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			@this.RaiseAnnotationAddedEvent (p0!);
+			global::System.Collections.Generic.IDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer> p0 = global::Android.Runtime.JavaDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			@this.RaiseAnnotationAddedEvent (p0);
 		}
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace ixratra.PDF.Tools {
 				// then loop back into that override, so the non-virtual call on ThresholdClass
 				// runs the Java base implementation instead. Every method below follows the same
 				// rule.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_raiseAnnotationAddedEvent_Ljava_util_Map_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "raiseAnnotationAddedEvent", "(Ljava/util/Map;)V"), __args);
@@ -92,8 +92,8 @@ namespace ixratra.PDF.Tools {
 		static void n_RaiseAnnotationModifiedEvent_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>? p0 = global::Android.Runtime.JavaDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			@this.RaiseAnnotationModifiedEvent (p0!);
+			global::System.Collections.Generic.IDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer> p0 = global::Android.Runtime.JavaDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			@this.RaiseAnnotationModifiedEvent (p0);
 		}
 
 		[global::Android.Runtime.Register ("raiseAnnotationModifiedEvent", "(Ljava/util/Map;)V", "GetRaiseAnnotationModifiedEvent_Ljava_util_Map_Handler")]
@@ -105,7 +105,7 @@ namespace ixratra.PDF.Tools {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_raiseAnnotationModifiedEvent_Ljava_util_Map_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "raiseAnnotationModifiedEvent", "(Ljava/util/Map;)V"), __args);
@@ -132,8 +132,8 @@ namespace ixratra.PDF.Tools {
 		static void n_RaiseAnnotationPreModifyEvent_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>? p0 = global::Android.Runtime.JavaDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			@this.RaiseAnnotationPreModifyEvent (p0!);
+			global::System.Collections.Generic.IDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer> p0 = global::Android.Runtime.JavaDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			@this.RaiseAnnotationPreModifyEvent (p0);
 		}
 
 		[global::Android.Runtime.Register ("raiseAnnotationPreModifyEvent", "(Ljava/util/Map;)V", "GetRaiseAnnotationPreModifyEvent_Ljava_util_Map_Handler")]
@@ -145,7 +145,7 @@ namespace ixratra.PDF.Tools {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_raiseAnnotationPreModifyEvent_Ljava_util_Map_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "raiseAnnotationPreModifyEvent", "(Ljava/util/Map;)V"), __args);
@@ -167,8 +167,8 @@ namespace ixratra.PDF.Tools {
 		static void n_RaiseAnnotationPreRemoveEvent_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>? p0 = global::Android.Runtime.JavaDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			@this.RaiseAnnotationPreRemoveEvent (p0!);
+			global::System.Collections.Generic.IDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer> p0 = global::Android.Runtime.JavaDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			@this.RaiseAnnotationPreRemoveEvent (p0);
 		}
 
 		[global::Android.Runtime.Register ("raiseAnnotationPreRemoveEvent", "(Ljava/util/Map;)V", "GetRaiseAnnotationPreRemoveEvent_Ljava_util_Map_Handler")]
@@ -180,7 +180,7 @@ namespace ixratra.PDF.Tools {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_raiseAnnotationPreRemoveEvent_Ljava_util_Map_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "raiseAnnotationPreRemoveEvent", "(Ljava/util/Map;)V"), __args);
@@ -202,8 +202,8 @@ namespace ixratra.PDF.Tools {
 		static void n_RaiseAnnotationRemovedEvent_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>? p0 = global::Android.Runtime.JavaDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			@this.RaiseAnnotationRemovedEvent (p0!);
+			global::System.Collections.Generic.IDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer> p0 = global::Android.Runtime.JavaDictionary<global::ixratra.PDF.Annot, global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			@this.RaiseAnnotationRemovedEvent (p0);
 		}
 
 		[global::Android.Runtime.Register ("raiseAnnotationRemovedEvent", "(Ljava/util/Map;)V", "GetRaiseAnnotationRemovedEvent_Ljava_util_Map_Handler")]
@@ -215,7 +215,7 @@ namespace ixratra.PDF.Tools {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_raiseAnnotationRemovedEvent_Ljava_util_Map_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "raiseAnnotationRemovedEvent", "(Ljava/util/Map;)V"), __args);
@@ -234,7 +234,7 @@ namespace ixratra.PDF.Tools {
 		static void n_AddAnnotationModificationListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationModificationListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::ixratra.PDF.Tools.ToolManager.IAnnotationModificationListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IAnnotationModificationListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Tools.ToolManager.IAnnotationModificationListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IAnnotationModificationListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			@this.AddAnnotationModificationListener (p0);
 		}
 
@@ -245,7 +245,7 @@ namespace ixratra.PDF.Tools {
 				id_addAnnotationModificationListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationModificationListener_ = JNIEnv.GetMethodID (class_ref, "addAnnotationModificationListener", "(Lcom/pdftron/pdf/tools/ToolManager$AnnotationModificationListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_addAnnotationModificationListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationModificationListener_, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addAnnotationModificationListener", "(Lcom/pdftron/pdf/tools/ToolManager$AnnotationModificationListener;)V"), __args);
@@ -261,7 +261,7 @@ namespace ixratra.PDF.Tools {
 		static void n_AddToolChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::ixratra.PDF.Tools.ToolManager.IToolChangedListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IToolChangedListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Tools.ToolManager.IToolChangedListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IToolChangedListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			@this.AddToolChangedListener (p0);
 		}
 
@@ -272,7 +272,7 @@ namespace ixratra.PDF.Tools {
 				id_addToolChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolChangedListener_ = JNIEnv.GetMethodID (class_ref, "addToolChangedListener", "(Lcom/pdftron/pdf/tools/ToolManager$ToolChangedListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_addToolChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolChangedListener_, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addToolChangedListener", "(Lcom/pdftron/pdf/tools/ToolManager$ToolChangedListener;)V"), __args);
@@ -298,7 +298,7 @@ namespace ixratra.PDF.Tools {
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The listener is resolved from its handle without taking ownership. The Java side
 			// keeps the reference it passed in.
-			global::ixratra.PDF.Tools.ToolManager.IAnnotationModificationListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IAnnotationModificationListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Tools.ToolManager.IAnnotationModificationListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IAnnotationModificationListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			@this.RemoveAnnotationModificationListener (p0);
 		}
 
@@ -311,7 +311,7 @@ namespace ixratra.PDF.Tools {
 			// The listener is passed by its existing handle. No new local reference is created
 			// here, so unlike the map methods there is nothing to release and no try/finally.
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_removeAnnotationModificationListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationModificationListener_, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeAnnotationModificationListener", "(Lcom/pdftron/pdf/tools/ToolManager$AnnotationModificationListener;)V"), __args);
@@ -330,7 +330,7 @@ namespace ixratra.PDF.Tools {
 		static void n_RemoveToolChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::ixratra.PDF.Tools.ToolManager.IToolChangedListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IToolChangedListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Tools.ToolManager.IToolChangedListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IToolChangedListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			@this.RemoveToolChangedListener (p0);
 		}
 
@@ -343,7 +343,7 @@ namespace ixratra.PDF.Tools {
 			// The same handle rule as the other listener methods: the wrapper's own reference is
 			// passed and nothing is deleted afterwards.
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_removeToolChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolChangedListener_, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeToolChangedListener", "(Lcom/pdftron/pdf/tools/ToolManager$ToolChangedListener;)V"), __args);
@@ -376,7 +376,7 @@ namespace ixratra.PDF.Tools {
 				id_reselectAnnot = JNIEnv.GetMethodID (class_ref, "reselectAnnot", "()V");
 			// With no parameters there is no argument buffer. The overloads without an argument
 			// array are used, and the threshold rule still applies.
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_reselectAnnot);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reselectAnnot", "()V"));
@@ -396,7 +396,7 @@ namespace ixratra.PDF.Tools {
 		{
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Only the annotation needs wrapping. The int argument arrives as a plain value.
-			global::ixratra.PDF.Annot p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Annot> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Annot p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Annot> (native_p0, JniHandleOwnership.DoNotTransfer);
 			@this.SelectAnnot (p0, p1);
 		}
 
@@ -410,7 +410,7 @@ namespace ixratra.PDF.Tools {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_selectAnnot_Lcom_pdftron_pdf_Annot_I, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "selectAnnot", "(Lcom/pdftron/pdf/Annot;I)V"), __args);
@@ -429,7 +429,7 @@ namespace ixratra.PDF.Tools {
 		static void n_SetAnnotationToolbarListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationToolbarListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::ixratra.PDF.Tools.ToolManager.IAnnotationToolbarListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IAnnotationToolbarListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Tools.ToolManager.IAnnotationToolbarListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IAnnotationToolbarListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			@this.SetAnnotationToolbarListener (p0);
 		}
 
@@ -442,7 +442,7 @@ namespace ixratra.PDF.Tools {
 				id_setAnnotationToolbarListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationToolbarListener_ = JNIEnv.GetMethodID (class_ref, "setAnnotationToolbarListener", "(Lcom/pdftron/pdf/tools/ToolManager$AnnotationToolbarListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_setAnnotationToolbarListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationToolbarListener_, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAnnotationToolbarListener", "(Lcom/pdftron/pdf/tools/ToolManager$AnnotationToolbarListener;)V"), __args);
@@ -461,7 +461,7 @@ namespace ixratra.PDF.Tools {
 		static void n_SetBasicAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_BasicAnnotationListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::ixratra.PDF.Tools.ToolManager @this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::ixratra.PDF.Tools.ToolManager.IBasicAnnotationListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IBasicAnnotationListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Tools.ToolManager.IBasicAnnotationListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IBasicAnnotationListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			@this.SetBasicAnnotationListener (p0);
 		}
 
@@ -472,7 +472,7 @@ namespace ixratra.PDF.Tools {
 				id_setBasicAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_BasicAnnotationListener_ = JNIEnv.GetMethodID (class_ref, "setBasicAnnotationListener", "(Lcom/pdftron/pdf/tools/ToolManager$BasicAnnotationListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_setBasicAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_BasicAnnotationListener_, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBasicAnnotationListener", "(Lcom/pdftron/pdf/tools/ToolManager$BasicAnnotationListener;)V"), __args);
@@ -507,7 +507,7 @@ namespace ixratra.PDF.Tools {
 			// The bool is passed as a JNI boolean, matching Z. There is no reference here, so no
 			// cleanup is needed.
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_setBuiltInPageNumberIndicatorVisible_Z, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBuiltInPageNumberIndicatorVisible", "(Z)V"), __args);

@@ -25,7 +25,7 @@ namespace ixratra.PDF.Tools {
 		{
 			// DoNotTransfer is used because the JNI reference belongs to the calling frame. The
 			// wrapper must not take ownership of it or release it.
-			global::ixratra.PDF.Tools.ToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Tools.ToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// This dispatches to the managed virtual. Without an override, the base method goes
 			// back to Java through the threshold path below.
 			__this.SetBuiltInPanModeToolbarEnable (p0);
@@ -52,10 +52,10 @@ namespace ixratra.PDF.Tools {
 			// When a managed subclass is in use, a virtual call would reach the Java override that
 			// forwards back into the managed override, and its base call would loop. The
 			// nonvirtual call on ThresholdClass runs the Java implementation instead.
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBuiltInPanModeToolbarEnable_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setBuiltInPanModeToolbarEnable_Z, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBuiltInPanModeToolbarEnable", "(Z)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBuiltInPanModeToolbarEnable", "(Z)V"), __args);
 		}
 		
 		static IntPtr id_setEditInkAnnots_Z;
@@ -100,10 +100,10 @@ namespace ixratra.PDF.Tools {
 		}
 		static void n_SetPreToolManagerListener_Lcom_pdftron_pdf_tools_ToolManager_PreToolManagerListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::ixratra.PDF.Tools.ToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Tools.ToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The listener is wrapped from its JNI reference without taking ownership, like the
 			// receiver on the line before.
-			global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IPreToolManagerListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetPreToolManagerListener (p0);
 		}
 #pragma warning restore 0169
@@ -117,10 +117,10 @@ namespace ixratra.PDF.Tools {
 			JValue* __args = stackalloc JValue [1];
 			// The listener is passed as its JNI handle.
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPreToolManagerListener_Lcom_pdftron_pdf_tools_ToolManager_PreToolManagerListener_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPreToolManagerListener_Lcom_pdftron_pdf_tools_ToolManager_PreToolManagerListener_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPreToolManagerListener", "(Lcom/pdftron/pdf/tools/ToolManager$PreToolManagerListener;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPreToolManagerListener", "(Lcom/pdftron/pdf/tools/ToolManager$PreToolManagerListener;)V"), __args);
 		}
 		
 		static global::System.Delegate cb_setQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener_;
@@ -133,8 +133,8 @@ namespace ixratra.PDF.Tools {
 		}
 		static void n_SetQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::ixratra.PDF.Tools.ToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::ixratra.PDF.Tools.ToolManager.IQuickMenuListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IQuickMenuListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::ixratra.PDF.Tools.ToolManager __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::ixratra.PDF.Tools.ToolManager.IQuickMenuListener p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager.IQuickMenuListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetQuickMenuListener (p0);
 		}
 #pragma warning restore 0169
@@ -151,12 +151,12 @@ namespace ixratra.PDF.Tools {
 				id_setQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener_ = JNIEnv.GetMethodID (class_ref, "setQuickMenuListener", "(Lcom/pdftron/pdf/tools/ToolManager$QuickMenuListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setQuickMenuListener", "(Lcom/pdftron/pdf/tools/ToolManager$QuickMenuListener;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setQuickMenuListener", "(Lcom/pdftron/pdf/tools/ToolManager$QuickMenuListener;)V"), __args);
 		}
-		static Delegate? cb_setSelectedAnnot_Lcom_pdftron_pdf_Annot_I;
+		static Delegate cb_setSelectedAnnot_Lcom_pdftron_pdf_Annot_I;
 #pragma warning disable 0169
 		static Delegate GetSetSelectedAnnot_Lcom_pdftron_pdf_Annot_IHandler ()
 		{
@@ -171,9 +171,9 @@ namespace ixratra.PDF.Tools {
 		/// </summary>
 		static void n_SetSelectedAnnot_Lcom_pdftron_pdf_Annot_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Annot> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.SetSelectedAnnot (p0!, p1);
+			__this.SetSelectedAnnot (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -187,13 +187,13 @@ namespace ixratra.PDF.Tools {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSelectedAnnot_Lcom_pdftron_pdf_Annot_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setSelectedAnnot_Lcom_pdftron_pdf_Annot_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedAnnot", "(Lcom/pdftron/pdf/Annot;I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedAnnot", "(Lcom/pdftron/pdf/Annot;I)V"), __args);
 		}
 
-		static Delegate? cb_showBuiltInBottomToolbar;
+		static Delegate cb_showBuiltInBottomToolbar;
 #pragma warning disable 0169
 		static Delegate GetShowBuiltInBottomToolbarHandler ()
 		{
@@ -204,7 +204,7 @@ namespace ixratra.PDF.Tools {
 
 		static void n_ShowBuiltInBottomToolbar (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ShowBuiltInBottomToolbar ();
 		}
 #pragma warning restore 0169
@@ -216,13 +216,13 @@ namespace ixratra.PDF.Tools {
 			if (id_showBuiltInBottomToolbar == IntPtr.Zero)
 				id_showBuiltInBottomToolbar = JNIEnv.GetMethodID (class_ref, "showBuiltInBottomToolbar", "()V");
 			// Methods with no arguments pass no argument buffer.
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_showBuiltInBottomToolbar);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_showBuiltInBottomToolbar);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showBuiltInBottomToolbar", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showBuiltInBottomToolbar", "()V"));
 		}
 
-		static Delegate? cb_showBuiltInTopToolbar;
+		static Delegate cb_showBuiltInTopToolbar;
 #pragma warning disable 0169
 		static Delegate GetShowBuiltInTopToolbarHandler ()
 		{
@@ -233,7 +233,7 @@ namespace ixratra.PDF.Tools {
 
 		static void n_ShowBuiltInTopToolbar (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ShowBuiltInTopToolbar ();
 		}
 #pragma warning restore 0169
@@ -244,10 +244,10 @@ namespace ixratra.PDF.Tools {
 		{
 			if (id_showBuiltInTopToolbar == IntPtr.Zero)
 				id_showBuiltInTopToolbar = JNIEnv.GetMethodID (class_ref, "showBuiltInTopToolbar", "()V");
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_showBuiltInTopToolbar);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_showBuiltInTopToolbar);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showBuiltInTopToolbar", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showBuiltInTopToolbar", "()V"));
 		}
 		
 		/// <summary>
@@ -265,7 +265,7 @@ namespace ixratra.PDF.Tools {
 			return JNIEnv.CallStaticBooleanMethod (class_ref, id_showExtraTextSelectMenuOptions);
 		}
 
-		static Delegate? cb_toolbarVisible;
+		static Delegate cb_toolbarVisible;
 #pragma warning disable 0169
 		static Delegate GetToolbarVisibleHandler ()
 		{
@@ -279,7 +279,7 @@ namespace ixratra.PDF.Tools {
 		/// </summary>
 		static bool n_ToolbarVisible (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Tools.ToolManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.ToolbarVisible ();
 		}
 #pragma warning restore 0169
@@ -292,10 +292,10 @@ namespace ixratra.PDF.Tools {
 				id_toolbarVisible = JNIEnv.GetMethodID (class_ref, "toolbarVisible", "()Z");
 			// Both branches return the Java result. The branch only decides whether Java dispatch
 			// is virtual or pinned to ThresholdClass.
-			if (((object) this).GetType () == ThresholdType)
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_toolbarVisible);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_toolbarVisible);
 			else
-				return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toolbarVisible", "()Z"));
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toolbarVisible", "()Z"));
 		}
 
 		/// <summary>
@@ -313,7 +313,7 @@ namespace ixratra.PDF.Tools {
 		/// event adds its own handler to it. The reference is weak, so this field alone does not
 		/// keep the implementor alive once the Java side has dropped it.
 		/// </summary>
-		private global::System.WeakReference? weak_implementor_AddAnnotationModificationListener;
+		private global::System.WeakReference weak_implementor_AddAnnotationModificationListener;
 
 		/// <summary>Occurs when an tool/tools define actions to manipulate Annots or their field data; like remove, add, action. <para tool="xamarin:type">This type is dispatched to the UI thread by default</para></summary>
 		public event global::System.EventHandler AnnotationAction {
@@ -462,7 +462,7 @@ namespace ixratra.PDF.Tools {
 		/// This has its own weak reference, so tool-change handlers and annotation handlers never
 		/// share an implementor. Each is registered or removed on its own.
 		/// </summary>
-		private global::System.WeakReference? weak_implementor_AddToolChangedListener;
+		private global::System.WeakReference weak_implementor_AddToolChangedListener;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='ToolManager']/interface[@name='ToolManager.ToolChangedListener']"
 		/// <summary>This event will be fired when a new tool is selected by the user while in reference mode.
@@ -498,7 +498,7 @@ namespace ixratra.PDF.Tools {
 		/// <summary>
 		/// This is a separate weak reference for the single toolbar listener place.
 		/// </summary>
-		private global::System.WeakReference? weak_implementor_SetAnnotationToolbarListener;
+		private global::System.WeakReference weak_implementor_SetAnnotationToolbarListener;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.pdftron.pdf.tools']/class[@name='ToolManager']/interface[@name='ToolManager.AnnotationToolbarListener']"
 		/// <summary>Occurs when the annotation toolbar should be hidden. <para tool="xamarin:type">This type is dispatched to the UI thread by default</para></summary>
