@@ -1978,7 +1978,7 @@ namespace ixratra.PDF.Controls {
 				// GetObjectClass returns the listener object's runtime class, not the interface.
 				// It is promoted to a global reference so it outlives this constructor, and the
 				// local reference is freed straight away.
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
@@ -2031,7 +2031,7 @@ namespace ixratra.PDF.Controls {
 					id_dismissAnnotProperty = JNIEnv.GetMethodID (class_ref, "dismissAnnotProperty", "()V");
 				// The invoker calls through normal virtual dispatch on the Java object, so the
 				// listener's own Java implementation runs.
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dismissAnnotProperty);
+				JNIEnv.CallVoidMethod (Handle, id_dismissAnnotProperty);
 			}
 
 			static Delegate cb_iconStateChanged;
@@ -2055,7 +2055,7 @@ namespace ixratra.PDF.Controls {
 			{
 				if (id_iconStateChanged == IntPtr.Zero)
 					id_iconStateChanged = JNIEnv.GetMethodID (class_ref, "iconStateChanged", "()V");
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_iconStateChanged);
+				JNIEnv.CallVoidMethod (Handle, id_iconStateChanged);
 			}
 
 			static Delegate cb_setAnnotPropertySize_I;
@@ -2082,7 +2082,7 @@ namespace ixratra.PDF.Controls {
 				// One slot, holding the size passed through unchanged.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAnnotPropertySize_I, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setAnnotPropertySize_I, __args);
 			}
 
 			static Delegate cb_updateAnnotPropertyWindow_I;
@@ -2111,7 +2111,7 @@ namespace ixratra.PDF.Controls {
 					id_updateAnnotPropertyWindow_I = JNIEnv.GetMethodID (class_ref, "updateAnnotPropertyWindow", "(I)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_updateAnnotPropertyWindow_I, __args);
+				JNIEnv.CallVoidMethod (Handle, id_updateAnnotPropertyWindow_I, __args);
 			}
 
 		}
@@ -2138,7 +2138,7 @@ namespace ixratra.PDF.Controls {
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/pdftron/pdf/controls/AnnotationPropertyViewGroup_AnnotationPropertyViewGroupListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				// sender is stored after FinishCreateInstance. A listener call made during Java
 				// construction would reach the handlers with a null sender.
 				this.sender = sender;

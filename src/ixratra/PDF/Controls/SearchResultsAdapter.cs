@@ -67,10 +67,10 @@ namespace ixratra.PDF.Controls
 			// Only an instance of exactly this type may call virtually. A C# subclass that
 			// overrides SetRtlMode would otherwise be dispatched back into n_SetRtlMode_Z and
 			// recurse, so it gets a non-virtual call to the Java implementation instead.
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRtlMode_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setRtlMode_Z, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRtlMode", "(Z)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRtlMode", "(Z)V"), __args);
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.pdftron.pdf.controls']/class[@name='SearchResultsAdapter.ViewHolder']"

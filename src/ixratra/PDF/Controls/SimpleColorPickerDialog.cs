@@ -142,19 +142,19 @@ namespace ixratra.PDF.Controls
 		/// These values must equal the Java TYPE_* fields. The five annotation kinds use 0 to 4.
 		/// </summary>
 		[global::Android.Runtime.Register ("TYPE_FILL")]
-		public const int TypeFill = (int) 4;
+		public const int TypeFill = 4;
 
 		[global::Android.Runtime.Register ("TYPE_FREE_TEXT")]
-		public const int TypeFreeText = (int) 1;
+		public const int TypeFreeText = 1;
 
 		[global::Android.Runtime.Register ("TYPE_HIGHLIGHT")]
-		public const int TypeHighlight = (int) 2;
+		public const int TypeHighlight = 2;
 
 		[global::Android.Runtime.Register ("TYPE_SIMPLE_SHAPE")]
-		public const int TypeSimpleShape = (int) 0;
+		public const int TypeSimpleShape = 0;
 
 		[global::Android.Runtime.Register ("TYPE_TEXT_MARKUP")]
-		public const int TypeTextMarkup = (int) 3;
+		public const int TypeTextMarkup = 3;
 
 		global::System.WeakReference weak_implementor_SetOnColorClickListener;
 

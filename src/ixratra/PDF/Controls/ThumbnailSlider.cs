@@ -13,9 +13,8 @@ namespace ixratra.PDF.Controls
 	[global::Android.Runtime.Register ("com/pdftron/pdf/controls/ThumbnailSlider", DoNotGenerateAcw=true)]
 	public class ThumbnailSlider : global::Android.Widget.LinearLayout, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IThumbAsyncListener {
 		/// <summary>
-		/// new hides the LinearLayout field of the same name. FindClass fills it on first use and
-		/// returns the cached class afterwards, and every method ID below is resolved against this
-		/// class.
+		/// FindClass fills it on first use and returns the cached class afterwards, and every
+		/// method ID below is resolved against this class.
 		/// </summary>
 		internal new static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
@@ -777,7 +776,7 @@ namespace ixratra.PDF.Controls
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/pdftron/pdf/controls/ThumbnailSlider_ThumbnailSliderListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				
 				this.sender = sender;
 			}

@@ -9,8 +9,7 @@ namespace ixratra.PDF.Controls
 	public class ThumbnailsViewFragment : global::Android.Support.V4.App.DialogFragment {
 
 		/// <summary>
-		/// Cache for the Java class reference, filled on first use of class_ref. It is declared
-		/// `new` so this type keeps its own cache apart from the base class's.
+		/// Cache for the Java class reference, filled on first use of class_ref.
 		/// </summary>
 		internal static new IntPtr java_class_handle;
 		/// <summary>
@@ -24,8 +23,8 @@ namespace ixratra.PDF.Controls
 		}
 
 		/// <summary>
-		/// Compared in every wrapper method to choose between a virtual and a non-virtual Java
-		/// call. It must stay this Java class, not a subclass.
+		/// Used in every wrapper method for the non-virtual Java call. It must stay this Java
+		/// class, not a subclass.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
@@ -134,10 +133,10 @@ namespace ixratra.PDF.Controls
 				// An exact-type instance makes a virtual Java call. A subclass calls the Java base
 				// method non-virtually, so a managed override that calls base does not loop back
 				// into itself.
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_manageAddPages_Ljava_util_List_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_manageAddPages_Ljava_util_List_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "manageAddPages", "(Ljava/util/List;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "manageAddPages", "(Ljava/util/List;)V"), __args);
 			} finally {
 				// Frees the local reference even when the Java call throws. Local references left
 				// behind would pile up in the JNI local table of the calling thread.
@@ -179,10 +178,10 @@ namespace ixratra.PDF.Controls
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				// Same virtual or non-virtual dispatch rule as ManageAddPages.
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_manageDeletePages_Ljava_util_List_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_manageDeletePages_Ljava_util_List_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "manageDeletePages", "(Ljava/util/List;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "manageDeletePages", "(Ljava/util/List;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -220,10 +219,10 @@ namespace ixratra.PDF.Controls
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			// Same virtual or non-virtual dispatch rule as the list methods.
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_manageMovePage_II, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_manageMovePage_II, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "manageMovePage", "(II)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "manageMovePage", "(II)V"), __args);
 		}
 
 		/// <summary>
@@ -258,10 +257,10 @@ namespace ixratra.PDF.Controls
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_manageRotatePages_Ljava_util_List_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_manageRotatePages_Ljava_util_List_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "manageRotatePages", "(Ljava/util/List;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "manageRotatePages", "(Ljava/util/List;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -371,10 +370,10 @@ namespace ixratra.PDF.Controls
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onPageMoved_II, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_onPageMoved_II, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPageMoved", "(II)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPageMoved", "(II)V"), __args);
 		}
 
 		/// <summary>
@@ -410,10 +409,10 @@ namespace ixratra.PDF.Controls
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onPagesAdded_Ljava_util_List_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPagesAdded_Ljava_util_List_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPagesAdded", "(Ljava/util/List;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPagesAdded", "(Ljava/util/List;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -447,10 +446,10 @@ namespace ixratra.PDF.Controls
 				id_setItemChecked_I = JNIEnv.GetMethodID (class_ref, "setItemChecked", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setItemChecked_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_setItemChecked_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setItemChecked", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setItemChecked", "(I)V"), __args);
 		}
 
 		/// <summary>
@@ -492,10 +491,10 @@ namespace ixratra.PDF.Controls
 			global::ixratra.PDF.Controls.ThumbnailsViewFragment __ret;
 			// Either way the returned local reference is taken over by the wrapper through
 			// TransferLocalRef.
-			if (((object) this).GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Controls.ThumbnailsViewFragment> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setPDFViewCtrl_Lcom_pdftron_pdf_PDFViewCtrl_, __args), JniHandleOwnership.TransferLocalRef);
+			if (GetType () == ThresholdType)
+				__ret = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Controls.ThumbnailsViewFragment> (JNIEnv.CallObjectMethod  (Handle, id_setPDFViewCtrl_Lcom_pdftron_pdf_PDFViewCtrl_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Controls.ThumbnailsViewFragment> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPDFViewCtrl", "(Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/controls/ThumbnailsViewFragment;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<global::ixratra.PDF.Controls.ThumbnailsViewFragment> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPDFViewCtrl", "(Lcom/pdftron/pdf/PDFViewCtrl;)Lcom/pdftron/pdf/controls/ThumbnailsViewFragment;"), __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
@@ -525,10 +524,10 @@ namespace ixratra.PDF.Controls
 				id_setThumbnailsViewFragmentListener_Lcom_pdftron_pdf_controls_ThumbnailsViewFragment_ThumbnailsViewFragmentListener_ = JNIEnv.GetMethodID (class_ref, "setThumbnailsViewFragmentListener", "(Lcom/pdftron/pdf/controls/ThumbnailsViewFragment$ThumbnailsViewFragmentListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setThumbnailsViewFragmentListener_Lcom_pdftron_pdf_controls_ThumbnailsViewFragment_ThumbnailsViewFragmentListener_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_setThumbnailsViewFragmentListener_Lcom_pdftron_pdf_controls_ThumbnailsViewFragment_ThumbnailsViewFragmentListener_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setThumbnailsViewFragmentListener", "(Lcom/pdftron/pdf/controls/ThumbnailsViewFragment$ThumbnailsViewFragmentListener;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setThumbnailsViewFragmentListener", "(Lcom/pdftron/pdf/controls/ThumbnailsViewFragment$ThumbnailsViewFragmentListener;)V"), __args);
 		}
 
 		static Delegate cb_setTitle_Ljava_lang_String_;
@@ -563,10 +562,10 @@ namespace ixratra.PDF.Controls
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setTitle_Ljava_lang_String_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setTitle_Ljava_lang_String_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitle", "(Ljava/lang/String;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitle", "(Ljava/lang/String;)V"), __args);
 			} finally {
 				// Frees the string reference even if setTitle throws on the Java side.
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -601,10 +600,10 @@ namespace ixratra.PDF.Controls
 				id_updateSpanCount_I = JNIEnv.GetMethodID (class_ref, "updateSpanCount", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateSpanCount_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_updateSpanCount_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateSpanCount", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateSpanCount", "(I)V"), __args);
 		}
 
 		/// <summary>
@@ -634,10 +633,10 @@ namespace ixratra.PDF.Controls
 			if (id_updateUndoRedoIcons == IntPtr.Zero)
 				id_updateUndoRedoIcons = JNIEnv.GetMethodID (class_ref, "updateUndoRedoIcons", "()V");
 			// With no arguments, the call overloads that take no JValue buffer are used.
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateUndoRedoIcons);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_updateUndoRedoIcons);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateUndoRedoIcons", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateUndoRedoIcons", "()V"));
 		}
 
 		/// <summary>
@@ -754,7 +753,7 @@ namespace ixratra.PDF.Controls
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/pdftron/pdf/controls/ThumbnailsViewFragment_ThumbnailsViewFragmentListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				// Stored after the Java object exists. The events forward it as their sender.
 				this.sender = sender;
 			}
@@ -858,7 +857,7 @@ namespace ixratra.PDF.Controls
 			/// </summary>
 			public IThumbnailsViewFragmentListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
@@ -893,7 +892,7 @@ namespace ixratra.PDF.Controls
 				__args [0] = new JValue (p0);
 				// Always a virtual call: the target is a Java object, so there is no managed base
 				// method to bypass.
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onThumbnailsEditAttemptWhileReadOnly_Lcom_pdftron_pdf_controls_ThumbnailsViewFragment_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onThumbnailsEditAttemptWhileReadOnly_Lcom_pdftron_pdf_controls_ThumbnailsViewFragment_, __args);
 			}
 
 			static Delegate cb_onThumbnailsExportRequest_Landroid_util_SparseBooleanArray_;
@@ -920,7 +919,7 @@ namespace ixratra.PDF.Controls
 					id_onThumbnailsExportRequest_Landroid_util_SparseBooleanArray_ = JNIEnv.GetMethodID (class_ref, "onThumbnailsExportRequest", "(Landroid/util/SparseBooleanArray;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onThumbnailsExportRequest_Landroid_util_SparseBooleanArray_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onThumbnailsExportRequest_Landroid_util_SparseBooleanArray_, __args);
 			}
 
 			static Delegate cb_onThumbnailsViewDialogDismiss_IZ;
@@ -950,7 +949,7 @@ namespace ixratra.PDF.Controls
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onThumbnailsViewDialogDismiss_IZ, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onThumbnailsViewDialogDismiss_IZ, __args);
 			}
 		}
 		/// <summary>
@@ -1010,6 +1009,6 @@ namespace ixratra.PDF.Controls
 		/// equal to the Java constant.
 		/// </summary>
 		[global::Android.Runtime.Register ("PICK_PDF_FILE_REQUEST")]
-		public const int PickPdfFileRequest = (int) 23;
+		public const int PickPdfFileRequest = 23;
 	}
 }

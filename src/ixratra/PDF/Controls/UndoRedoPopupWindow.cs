@@ -57,9 +57,9 @@ namespace ixratra.PDF.Controls
 				// registered Java type, found by its signature. This lets Java calls reach the
 				// subclass's overrides. The cached base-class constructor ID would only create the
 				// base Java class.
-				if (((object) this).GetType () != typeof (UndoRedoPopupWindow)) {
+				if (GetType () != typeof (UndoRedoPopupWindow)) {
 					SetHandle (
-							global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), __id, __args),
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
 					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
 					return;
@@ -111,7 +111,7 @@ namespace ixratra.PDF.Controls
 				// On the exact type, a normal virtual call is made. On a subclass, the Java base
 				// implementation is called non-virtually. Otherwise a managed override that calls
 				// base would dispatch back into itself.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_jumpToAnnotation_Ljava_lang_String_Z, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "jumpToAnnotation", "(Ljava/lang/String;Z)V"), __args);
