@@ -8,8 +8,7 @@ namespace ixratra.PDF.Controls {
     [global::Android.Runtime.Register ("com/pdftron/pdf/controls/OutlineDialogFragment", DoNotGenerateAcw=true)]
     public class OutlineDialogFragment : global::Android.Support.V4.App.DialogFragment {
         /// <summary>
-        /// This hides the base class's cached handle. FindClass fills it on first use and reuses it
-        /// afterwards.
+        /// FindClass fills it on first use and reuses it afterwards.
         /// </summary>
         internal static new IntPtr java_class_handle;
         internal static new IntPtr class_ref {

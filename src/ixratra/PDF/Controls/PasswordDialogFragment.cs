@@ -317,8 +317,8 @@ namespace ixratra.PDF.Controls
 
 			/// <summary>
 			/// This holds the concrete class of the wrapped Java object as a global reference, not
-			/// the interface class. Method IDs are looked up on it, which is why the ID fields at
-			/// 251, 279 and 313 are per instance rather than static.
+			/// the interface class. Method IDs are looked up on it, which is why the ID fields are
+			/// per instance rather than static.
 			/// </summary>
 			IntPtr class_ref;
 

@@ -56,8 +56,7 @@ namespace CO.Cyredex.Android.Itemtouchhelperdemo.Helper {
 
 		static Delegate GetOnItemClearHandler ()
 		{
-			// Lazily cached. Any callback registration that runs before this getter receives the
-			// same static delegate.
+			// Lazily cached, so every callback registration receives the same static delegate.
 			if (cb_onItemClear == null)
 				cb_onItemClear = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnItemClear);
 			return cb_onItemClear;
