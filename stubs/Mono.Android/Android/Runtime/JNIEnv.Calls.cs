@@ -5,24 +5,24 @@ namespace Android.Runtime {
 	public static partial class JNIEnv {
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
-			Virtual (jobject, IntPtr.Zero, jmethod, parms);
+			Instance (jobject, IntPtr.Zero, jmethod, parms);
 		}
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				Virtual (jobject, IntPtr.Zero, jmethod, p);
+				Instance (jobject, IntPtr.Zero, jmethod, p);
 		}
 
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
-			Virtual (jobject, jclass, jmethod, parms);
+			Instance (jobject, jclass, jmethod, parms);
 		}
 
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				Virtual (jobject, jclass, jmethod, p);
+				Instance (jobject, jclass, jmethod, p);
 		}
 
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
@@ -38,24 +38,24 @@ namespace Android.Runtime {
 
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
-			return (bool) Virtual (jobject, IntPtr.Zero, jmethod, parms);
+			return (bool) Instance (jobject, IntPtr.Zero, jmethod, parms);
 		}
 
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return (bool) Virtual (jobject, IntPtr.Zero, jmethod, p);
+				return (bool) Instance (jobject, IntPtr.Zero, jmethod, p);
 		}
 
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
-			return (bool) Virtual (jobject, jclass, jmethod, parms);
+			return (bool) Instance (jobject, jclass, jmethod, parms);
 		}
 
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return (bool) Virtual (jobject, jclass, jmethod, p);
+				return (bool) Instance (jobject, jclass, jmethod, p);
 		}
 
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
@@ -71,24 +71,24 @@ namespace Android.Runtime {
 
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
-			return (int) Virtual (jobject, IntPtr.Zero, jmethod, parms);
+			return (int) Instance (jobject, IntPtr.Zero, jmethod, parms);
 		}
 
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return (int) Virtual (jobject, IntPtr.Zero, jmethod, p);
+				return (int) Instance (jobject, IntPtr.Zero, jmethod, p);
 		}
 
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
-			return (int) Virtual (jobject, jclass, jmethod, parms);
+			return (int) Instance (jobject, jclass, jmethod, parms);
 		}
 
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return (int) Virtual (jobject, jclass, jmethod, p);
+				return (int) Instance (jobject, jclass, jmethod, p);
 		}
 
 		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
@@ -104,46 +104,46 @@ namespace Android.Runtime {
 
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
-			return (float) Virtual (jobject, IntPtr.Zero, jmethod, parms);
+			return (float) Instance (jobject, IntPtr.Zero, jmethod, parms);
 		}
 
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return (float) Virtual (jobject, IntPtr.Zero, jmethod, p);
+				return (float) Instance (jobject, IntPtr.Zero, jmethod, p);
 		}
 
 		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
-			return (float) Virtual (jobject, jclass, jmethod, parms);
+			return (float) Instance (jobject, jclass, jmethod, parms);
 		}
 
 		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return (float) Virtual (jobject, jclass, jmethod, p);
+				return (float) Instance (jobject, jclass, jmethod, p);
 		}
 
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
-			return JavaVm.Handle (Virtual (jobject, IntPtr.Zero, jmethod, parms));
+			return JavaVm.Handle (Instance (jobject, IntPtr.Zero, jmethod, parms));
 		}
 
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return JavaVm.Handle (Virtual (jobject, IntPtr.Zero, jmethod, p));
+				return JavaVm.Handle (Instance (jobject, IntPtr.Zero, jmethod, p));
 		}
 
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
-			return JavaVm.Handle (Virtual (jobject, jclass, jmethod, parms));
+			return JavaVm.Handle (Instance (jobject, jclass, jmethod, parms));
 		}
 
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return JavaVm.Handle (Virtual (jobject, jclass, jmethod, p));
+				return JavaVm.Handle (Instance (jobject, jclass, jmethod, p));
 		}
 
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)

@@ -52,7 +52,7 @@ namespace Android.Runtime {
 			return JavaVm.MemberId (Class (kls), name, signature, true, true);
 		}
 
-		static unsafe object Virtual (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
+		static unsafe object Instance (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
 			var target = JavaVm.Object (jobject) ?? throw new Java.Lang.NullPointerException ("call on a null object");
 			var m = JavaVm.Member (jmethod);

@@ -128,7 +128,7 @@ namespace com.pdftron.pdf.controls {
 				JavaVm.Call (this, "manageMovePage", "(II)V", from, to);
 		}
 
-		java.util.ArrayList CheckedPages () => new java.util.ArrayList (mCheckedItems.mValues.Where (e => e.Value).Select (e => (object) new java.lang.Integer (e.Key + 1)));
+		java.util.ArrayList CheckedPages () => new java.util.ArrayList (mCheckedItems.mValues.Where (e => e.Value).Select (e => new java.lang.Integer (e.Key + 1)));
 
 		/// <summary>The user deletes the checked pages.</summary>
 		public void userDeleteChecked ()

@@ -57,6 +57,7 @@ namespace Android.Support.V7.Widget.Helper {
 
 namespace android.support.v7.widget.helper {
 	using RecyclerView = android.support.v7.widget.RecyclerView;
+	using Direction = Android.Support.V7.Widget.Helper.ItemTouchHelper;
 
 	[JavaClass ("android/support/v7/widget/helper/ItemTouchHelper")]
 	public class ItemTouchHelper : JavaObject {
@@ -87,7 +88,7 @@ namespace android.support.v7.widget.helper {
 		{
 			var holder = mRecyclerView.findViewHolderForAdapterPosition (from);
 			int step = to > from ? 1 : -1;
-			if (holder == null || from == to || !JavaVm.Call<bool> (mCallback, "isLongPressDragEnabled", "()Z") || (Flags (holder, ACTION_STATE_DRAG) & (step > 0 ? 2 | 8 : 1 | 4)) == 0)
+			if (holder == null || from == to || !JavaVm.Call<bool> (mCallback, "isLongPressDragEnabled", "()Z") || (Flags (holder, ACTION_STATE_DRAG) & (step > 0 ? Direction.Down | Direction.Right : Direction.Up | Direction.Left)) == 0)
 				return;
 			JavaVm.Call (mCallback, "onSelectedChanged", "(" + HolderSignature + "I)V", holder, ACTION_STATE_DRAG);
 			while (holder.getAdapterPosition () != to) {
