@@ -78,9 +78,9 @@ static class DialogsAndFragmentsExample {
 	static T Open<T> (T tab, Android.OS.Bundle args) where T : PDFViewCtrlTabFragment
 	{
 		tab.Arguments = args;
-		var activity = JavaVm.Peer<android.support.v4.app.Fragment> (tab);
-		activity.onAttach (android.app.Application.Instance);
-		activity.onCreate (null);
+		var system = JavaVm.Peer<android.support.v4.app.Fragment> (tab);
+		system.onAttach (android.app.Application.Instance);
+		system.onCreate (null);
 		return tab;
 	}
 

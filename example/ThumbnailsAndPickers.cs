@@ -95,12 +95,12 @@ static class ThumbnailsAndPickersExample {
 		var results = new java.util.ArrayList ();
 		results.add (new JavaSearchResults.Result (2, "binding", "Introduction"));
 		results.add (new JavaSearchResults.Result (7, "bindings", "Usage"));
-		var popup = new JavaSearchResults (android.app.Application.Instance, 0, results);
-		var adapter = JavaVm.Managed<Android.Widget.ArrayAdapter> (popup);
+		var javaAdapter = new JavaSearchResults (android.app.Application.Instance, 0, results);
+		var adapter = JavaVm.Managed<Android.Widget.ArrayAdapter> (javaAdapter);
 		Console.WriteLine ($"  adapter made by the search popup arrives as: {adapter.GetType ().Name}");
 		((SearchResultsAdapter) adapter).SetRtlMode (true);
-		for (int i = 0; i < popup.getCount (); i++) {
-			var holder = JavaVm.Managed<SearchResultsAdapter.ViewHolder> (popup.getView (i, null, null).getTag ());
+		for (int i = 0; i < javaAdapter.getCount (); i++) {
+			var holder = JavaVm.Managed<SearchResultsAdapter.ViewHolder> (javaAdapter.getView (i, null, null).getTag ());
 			var side = JavaVm.Peer<android.widget.TextView> (holder.MPageNumber).getGravity () == android.view.Gravity.LEFT ? "left" : "right";
 			Console.WriteLine ($"  result: page {holder.MPageNumber.Text} ({side}), \"{holder.MSearchText.Text}\" in {holder.MSectionTitle.Text}");
 		}

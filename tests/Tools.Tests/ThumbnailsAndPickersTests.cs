@@ -69,10 +69,10 @@ namespace Tools.Tests {
 			var results = new java.util.ArrayList ();
 			results.add (new JavaSearchResults.Result (3, "found here", "Chapter 1"));
 			results.add (new JavaSearchResults.Result (12, "and here", "Chapter 2"));
-			var popup = new JavaSearchResults (android.app.Application.Instance, 0, results);
+			var javaAdapter = new JavaSearchResults (android.app.Application.Instance, 0, results);
 
-			var adapter = JavaVm.Managed<Android.Widget.ArrayAdapter> (popup);
-			SearchResultsAdapter.ViewHolder Row (int position) => JavaVm.Managed<SearchResultsAdapter.ViewHolder> (popup.getView (position, null, null).getTag ());
+			var adapter = JavaVm.Managed<Android.Widget.ArrayAdapter> (javaAdapter);
+			SearchResultsAdapter.ViewHolder Row (int position) => JavaVm.Managed<SearchResultsAdapter.ViewHolder> (javaAdapter.getView (position, null, null).getTag ());
 			int PageNumberGravity () => JavaVm.Peer<android.widget.TextView> (Row (1).MPageNumber).getGravity ();
 
 			var holder = Row (1);
