@@ -1583,7 +1583,7 @@ namespace ixratra.PDF.Controls {
 		static IntPtr id_setAnnotationPropertyListener_Lcom_pdftron_pdf_controls_AnnotationPropertyViewGroup_AnnotationPropertyViewGroupListener_;
 		/// <summary>
 		/// Setting a listener directly replaces the peer that the C# events installed. The events
-		/// then stop firing until a handler is added again.
+		/// then stop firing until a handler is added after all of theirs were removed.
 		/// </summary>
 		[global::Android.Runtime.Register ("setAnnotationPropertyListener", "(Lcom/pdftron/pdf/controls/AnnotationPropertyViewGroup$AnnotationPropertyViewGroupListener;)V", "GetSetAnnotationPropertyListener_Lcom_pdftron_pdf_controls_AnnotationPropertyViewGroup_AnnotationPropertyViewGroupListener_Handler")]
 		public virtual unsafe void SetAnnotationPropertyListener (global::ixratra.PDF.Controls.AnnotationPropertyViewGroup.IAnnotationPropertyViewGroupListener p0)

@@ -514,7 +514,8 @@ namespace ixratra.PDF.Tools {
 	                        (__h) => __h.OnHideToolBarHandler += value);
 			}
 			remove {
-				// When the last HideToolBar handler goes, the listener is cleared by passing null.
+				// When no handler of the three toolbar events is left, the listener is cleared by
+				// passing null.
 				// This empties the place whatever listener is in it at that moment.
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::ixratra.PDF.Tools.ToolManager.IAnnotationToolbarListener, global::ixratra.PDF.Tools.ToolManager.IAnnotationToolbarListenerImplementor>(
 	                        ref weak_implementor_SetAnnotationToolbarListener,
