@@ -6,6 +6,8 @@ using ixratra.PDF.Controls;
 using Xunit;
 using JavaColorPicker = com.pdftron.pdf.controls.SimpleColorPickerDialog;
 using JavaSearchResults = com.pdftron.pdf.controls.SearchResultsAdapter;
+using JavaThumbnailSlider = com.pdftron.pdf.controls.ThumbnailSlider;
+using JavaThumbnailsView = com.pdftron.pdf.controls.ThumbnailsViewFragment;
 
 namespace Tools.Tests {
 	/// <summary>A .NET subclass of the colour picker: it has its own Java peer and its base call reaches Java.</summary>
@@ -84,11 +86,6 @@ namespace Tools.Tests {
 			Assert.Equal (android.view.Gravity.LEFT, PageNumberGravity ());
 		}
 	}
-}
-
-namespace Tools.Tests {
-	using JavaThumbnailSlider = com.pdftron.pdf.controls.ThumbnailSlider;
-	using JavaThumbnailsView = com.pdftron.pdf.controls.ThumbnailsViewFragment;
 
 	static class Documents {
 		/// <summary>A control showing a new document whose pages carry one annotation each, "p1", "p2", ...</summary>
